@@ -8,6 +8,9 @@ namespace GarbeTia
     /// </summary>
     public class DataDefine
     {
+        /// <summary>Model argument under which QuickText builds a GeneralButton for its list.</summary>
+        public enum GeneralButtonType { QuickText = 0 }
+
         public static int Company = 0;
         public static bool Admin = false;
         public static byte MIC_AGC = 0;

@@ -1157,7 +1157,7 @@ namespace GarbeTia
             // 35 and 40 sit in hotkeyMenu and are answered before any dictionary lookup or range
             // check. Because of this they get fixed names for both modes and every model.
             if (index == 40)
-                return "BER Check";
+                return "BER Check (N/A)";
             if (index == 35)
                 return "DTMF OnOff";
 

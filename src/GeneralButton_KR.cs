@@ -1176,7 +1176,7 @@ namespace GarbeTia
             // otherwise the stored code becomes 0.
             if(index == 40)
             {
-                return "BER Check";
+                return "BER Check (N/A)";
             }            
             else if( index == 35)
             {

@@ -1,19 +1,40 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace GarbeTia
 {
     /// <summary>
-    /// The main MDI window. It opens the editors as MDI children. The Korean window
-    /// (MDIGarbeTia_KR) is this window with Korean captions.
+    /// The main MDI window. It opens the editors as MDI children, keeps what each editor hands over
+    /// when it closes, loads it back when the editor opens again, and passes the editors' messages
+    /// between them. The Korean window (MDIGarbeTia_KR) is this window with Korean captions, opening
+    /// the Korean editors.
     /// </summary>
     public class MDIGarbeTia : Form
     {
         public static MDIGarbeTia MainInstance;
 
+        /// <summary>Close codes of MDI_ChildFormEvent that QuickText names.</summary>
+        public enum MDI_MsgEventState { QuickText_FormClose = 17 }
+
+        /// <summary>Message codes of ChildMsghandller that QuickText names.</summary>
+        public enum MDI_MsgState { MDI_Update_Predefined_MessageList = 8, MDI_QuickText_Init = 9 }
+
         protected readonly MenuStrip menuStrip = new MenuStrip();
-        protected readonly ToolStripMenuItem menuFile, menuHelp;
+        protected readonly ToolStripMenuItem menuFile, menuGeneral, menuHelp;
+        protected readonly TextBox helpPane = new TextBox();
+        protected readonly bool korean;
+        protected readonly sbyte model;
+
+        /// <summary>What each editor handed over on closing, by its close code: { a, b }.</summary>
+        protected readonly Dictionary<int, object[]> kept = new Dictionary<int, object[]>();
+        /// <summary>The quick text and the ten messages, as QuickText and GeneralButton last sent them.</summary>
+        protected string quickText = string.Empty;
+        protected List<string> messages = Enumerable.Repeat(string.Empty, 10).ToList();
 
         public MDIGarbeTia(sbyte model, bool defaultStart) : this(model, defaultStart, "English")
         {
@@ -24,6 +45,8 @@ namespace GarbeTia
             MainInstance = this;
             DataDefine.Language = language;
             DataDefine.RadioModel = model;
+            this.model = model;
+            korean = language == "Korean";
 
             IsMdiContainer = true;
             Size = new System.Drawing.Size(800, 600);
@@ -32,10 +55,33 @@ namespace GarbeTia
 
             menuFile = new ToolStripMenuItem(T("File", "파일"));
             menuFile.DropDownItems.Add(T("Exit", "종료"), null, (s, e) => Close());
+            menuGeneral = new ToolStripMenuItem(T("General", "일반"));
+            menuGeneral.DropDownItems.Add(T("Radio Information", "무전기 정보"), null, (s, e) =>
+                Open(typeof(RadioInformation), typeof(RadioInformation_KR), 0, f => f.pd_UpLoad_Info((stGeneralInfo)kept[0][0])));
+            menuGeneral.DropDownItems.Add(T("Menu", "메뉴"), null, (s, e) =>
+                Open(typeof(GeneralMenu), typeof(GeneralMenu), 4, f => f.pd_UpLoad_Menu((stMenu)kept[4][0], (stMenu2)kept[4][1])));
+            menuGeneral.DropDownItems.Add(T("Buttons", "버튼"), null, (s, e) =>
+            {
+                dynamic f = Open(typeof(GeneralButton), typeof(GeneralButton_KR), -1, null);
+                if (f.MdiParent == null)
+                {
+                    stButton keys = kept.ContainsKey(5) ? (stButton)kept[5][0] : f.pd_DownLoad_Button();
+                    f.pd_UpLoad_ButtonReEntry(keys, new List<string>(messages), quickText);
+                    Show(f);
+                }
+            });
+            menuGeneral.DropDownItems.Add(T("Quick Text", "빠른 문자"), null, (s, e) =>
+                Open(typeof(QuickText), typeof(QuickText_KR), 17, f => f.pd_Upload_PreDefinedMessageReEntry((stPreDefinedMsg)kept[17][0], (stPreDefinedMsg2nd)kept[17][1], quickText)));
             menuHelp = new ToolStripMenuItem(T("Help", "도움말"));
             menuHelp.DropDownItems.Add(T("History", "버전 기록"), null, (s, e) => OpenChild(() => new FormHistory()));
-            menuStrip.Items.AddRange(new ToolStripItem[] { menuFile, menuHelp });
+            menuStrip.Items.AddRange(new ToolStripItem[] { menuFile, menuGeneral, menuHelp });
             MainMenuStrip = menuStrip;
+
+            helpPane.Multiline = true;
+            helpPane.ReadOnly = true;
+            helpPane.Dock = DockStyle.Right;
+            helpPane.Width = 220;
+            Controls.Add(helpPane);
             Controls.Add(menuStrip);
         }
 
@@ -64,11 +110,88 @@ namespace GarbeTia
             if (form == null)
             {
                 form = create();
-                form.MdiParent = this;
-                form.Show();
+                Show(form);
             }
             form.Activate();
             return form;
+        }
+
+        protected void Show(Form form)
+        {
+            form.MdiParent = this;
+            form.Show();
+            form.Activate();
+        }
+
+        /// <summary>
+        /// Brings the open editor of this language to the front, or makes a new one for the model
+        /// with its field help joined to the help pane. A new one gets what it handed over under
+        /// the close code, if anything, through load; it is shown unless load is null.
+        /// </summary>
+        protected Form Open(Type english, Type korean, int code, Action<dynamic> load)
+        {
+            Type type = this.korean ? korean : english;
+            Form form = MdiChildren.FirstOrDefault(f => f.GetType() == type);
+            if (form != null)
+            {
+                form.Activate();
+                return form;
+            }
+            form = (Form)Activator.CreateInstance(type, model);
+            FieldInfo help = type.GetField("DataSendEvent");
+            help.SetValue(form, Delegate.CreateDelegate(help.FieldType, this, nameof(ShowHelp)));
+            if (load != null)
+            {
+                if (kept.ContainsKey(code))
+                    load(form);
+                Show(form);
+            }
+            return form;
+        }
+
+        /// <summary>Shows the text of a help page (a path under the program's folder) in the help pane.</summary>
+        public void ShowHelp(string path)
+        {
+            path = path.Replace('\\', '/');
+            helpPane.Text = File.Exists(path)
+                ? Regex.Replace(Regex.Replace(File.ReadAllText(path), "<[^>]*>", " "), @"\s+", " ").Trim()
+                : string.Empty;
+        }
+
+        /// <summary>A closing editor hands over its data: a and b under its close code.</summary>
+        public void MDI_ChildFormEvent(object a, object b, int code)
+        {
+            kept[code] = new[] { a, b };
+        }
+
+        /// <summary>Passes a message of one editor on to the open editors it concerns.</summary>
+        public void ChildMsghandller(object data, int msg, int cmd, int sub, int index)
+        {
+            if (msg == 1 && cmd == 8)
+            {
+                // The quick text chosen in the Button form.
+                quickText = (string)data;
+                foreach (dynamic f in Editors(typeof(QuickText), typeof(QuickText_KR)))
+                    f.UpdateQuickText(quickText);
+            }
+            else if (msg == (int)MDI_MsgState.MDI_QuickText_Init && cmd == 1)
+            {
+                quickText = (string)data;
+                foreach (dynamic f in Editors(typeof(GeneralButton), typeof(GeneralButton_KR)))
+                    f.UpdateQuickText(quickText);
+            }
+            else if (msg == (int)MDI_MsgState.MDI_Update_Predefined_MessageList && cmd == 1)
+            {
+                // Copies: the Button form clears the list it held when it is loaded again.
+                messages = new List<string>((List<string>)data);
+                foreach (dynamic f in Editors(typeof(GeneralButton), typeof(GeneralButton_KR)))
+                    f.UpdateMessageList(new List<string>(messages));
+            }
+        }
+
+        protected IEnumerable<Form> Editors(params Type[] types)
+        {
+            return MdiChildren.Where(f => types.Contains(f.GetType())).ToList();
         }
     }
 }

@@ -400,7 +400,7 @@ namespace GarbeTia
                     start2 += 2;
                 }
 
-                if (PreDefined_QuickText != "미 설정" || PreDefined_QuickText != string.Empty)
+                if (PreDefined_QuickText != "미 설정" && PreDefined_QuickText != string.Empty)
                 {
                     byte[] temp;
                     temp = euckr.GetBytes(PreDefined_QuickText);

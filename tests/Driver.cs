@@ -17,24 +17,38 @@ namespace GarbeTia.Tests
         public static string Ini => Application.StartupPath + "/MDP-5000 CPS.ini";
         public static string Bat => Application.StartupPath + "/MDP-5000 CPS.bat";
 
-        /// <summary>Runs Main; each step runs on the UI thread once the previous returned true.</summary>
+        /// <summary>
+        /// Runs Main; each step runs on the UI thread, from a timer of the message loop, once the
+        /// previous one returned true. A step that throws or a run past 30 s ends the run.
+        /// </summary>
         public static void RunMain(params Func<bool>[] steps)
         {
             DataDefine.ESC = false;
             int step = 0;
-            EventHandler idle = null;
-            idle = (s, e) =>
+            Exception failure = null;
+            DateTime end = DateTime.Now.AddSeconds(30);
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
             {
-                if (step < steps.Length && steps[step]())
-                    step++;
                 if (step == steps.Length)
+                    return;
+                try
                 {
-                    Application.Idle -= idle;
+                    if (steps[step]())
+                        step++;
+                    else if (DateTime.Now > end)
+                        throw new TimeoutException("step " + step + " never finished; open: " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Visible)) + " lang " + System.Globalization.CultureInfo.CurrentCulture);
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                    step = steps.Length;
+                }
+                if (step == steps.Length)
                     foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
                         f.Close();
-                }
             };
-            Application.Idle += idle;
+            timer.Start();
             try
             {
                 typeof(FormStart).Assembly.GetType("GarbeTia.Program")
@@ -42,14 +56,65 @@ namespace GarbeTia.Tests
             }
             finally
             {
-                Application.Idle -= idle;
+                timer.Dispose();
+                // Takes up the quit message that Application.Exit leaves when no loop runs, as
+                // the process's end would.
+                Application.DoEvents();
             }
+            if (failure != null)
+                throw new Exception("A step failed", failure);
             Xunit.Assert.Equal(steps.Length, step);
+        }
+
+        /// <summary>First start: the English main window opens with no start dialog.</summary>
+        public static void RunEnglish(params Func<bool>[] steps)
+        {
+            System.IO.File.Delete(Ini);
+            RunMain(steps);
+        }
+
+        /// <summary>Korean start: ko-KR culture, the INI's Language Korean, the MDP-5424 chosen in the start dialog.</summary>
+        public static void RunKorean(params Func<bool>[] steps)
+        {
+            System.IO.File.WriteAllText(Ini, "[Section_1]\nLanguage=Korean\nType=Nomal\n\n[Section_2]\nMode=Normal\nSizeW=1000\nSizeH=800\n");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ko-KR");
+            try
+            {
+                RunMain(new Func<bool>[] { () => Click<FormStart_Kr>("btUDR400E") }.Concat(steps).ToArray());
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        /// <summary>Clicks a button of the start dialog once it is open.</summary>
+        public static bool Click<T>(string button) where T : Form
+        {
+            T form = Open<T>();
+            if (form == null || !form.Visible)
+                return false;
+            Find<Button>(form, button).PerformClick();
+            return true;
+        }
+
+        public static MDIGarbeTia Main => MDIGarbeTia.MainInstance;
+
+        /// <summary>Opens an editor through the main window's menu and returns it.</summary>
+        public static T Editor<T>(params string[] path) where T : Form
+        {
+            Menu(Main, path);
+            return Main.MdiChildren.OfType<T>().Single();
         }
 
         public static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault();
 
         public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
+
+        /// <summary>Calls a form's own event handler, as the control's event would.</summary>
+        public static void Raise(object target, string handler, params object[] args) =>
+            target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
 
         /// <summary>Clicks a main-window menu entry by its path of captions.</summary>
         public static void Menu(Form main, params string[] path)

@@ -35,7 +35,7 @@ namespace GarbeTia.Tests
             Form main = null;
             System.Drawing.Size size = default;
             Driver.RunMain(
-                () => { Driver.Find<Button>(Driver.Open<FormStart>(), "btS400").PerformClick(); return true; },
+                () => Driver.Click<FormStart>("btS400"),
                 () => (main = Driver.Open<MDIGarbeTia>()) != null && (size = main.Size) == size);
 
             Assert.IsType<MDIGarbeTia>(main);
@@ -55,7 +55,7 @@ namespace GarbeTia.Tests
             try
             {
                 Driver.RunMain(
-                    () => { start = Driver.Open<FormStart_Kr>(); Driver.Find<Button>(start, "btUDR400E").PerformClick(); return true; },
+                    () => (start = Driver.Open<FormStart_Kr>()) != null && Driver.Click<FormStart_Kr>("btUDR400E"),
                     () => (main = Driver.Open<MDIGarbeTia_KR>()) != null && (size = main.Size) == size);
             }
             finally
@@ -75,7 +75,7 @@ namespace GarbeTia.Tests
         {
             WriteIni("English", "Nomal", "Normal");
             MDIGarbeTia.MainInstance = null;
-            Driver.RunMain(() => { Driver.Find<Button>(Driver.Open<FormStart>(), "btExit").PerformClick(); return true; });
+            Driver.RunMain(() => Driver.Click<FormStart>("btExit"));
 
             Assert.True(DataDefine.ESC);
             Assert.Null(MDIGarbeTia.MainInstance);
