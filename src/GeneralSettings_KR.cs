@@ -340,7 +340,7 @@ namespace GarbeTia
                 this.comboBox_MIC2.SelectedIndex = upload.MIC2Gain;
                 // VOX is stored one-based. Stored 1..9 maps to combo indices 0..8, and stored 8
                 // gives index 7.
-                if (upload.VOX < 0 || upload.VOX > 8)
+                if (upload.VOX < 0 || upload.VOX > 9)
                 {
                     upload.VOX = 4;
                 }
@@ -1450,7 +1450,7 @@ namespace GarbeTia
 
         private void nudLonWorkTime_MouseClick(object sender, MouseEventArgs e)
         {
-            DataSendEvent(Application.StartupPath + @"\Help\ko\HTML\02_General Configuration\01_Setting\19_AGC.htm");
+            DataSendEvent(Application.StartupPath + @"\Help\ko\HTML\02_General Configuration\01_Setting\11_Loneworker.htm");
         }
 
         private void ckWelvedorTone_MouseEnter(object sender, EventArgs e)

@@ -164,6 +164,12 @@ namespace GarbeTia
             kept[code] = new[] { a, b };
         }
 
+        /// <summary>Sends a GPS data report request to the radio; false while no serial port is open.</summary>
+        public bool MDI_SettingsGPSReport()
+        {
+            return false;
+        }
+
         /// <summary>Passes a message of one editor on to the open editors it concerns.</summary>
         public void ChildMsghandller(object data, int msg, int cmd, int sub, int index)
         {

@@ -14,6 +14,9 @@ namespace GarbeTia.Tests
     /// </summary>
     static class Driver
     {
+        /// <summary>The texts of the message boxes shown during the run, in order.</summary>
+        public static readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
+
         public static string Ini => Application.StartupPath + "/MDP-5000 CPS.ini";
         public static string Bat => Application.StartupPath + "/MDP-5000 CPS.bat";
 
@@ -24,6 +27,7 @@ namespace GarbeTia.Tests
         public static void RunMain(params Func<bool>[] steps)
         {
             DataDefine.ESC = false;
+            Messages.Clear();
             int step = 0;
             Exception failure = null;
             DateTime end = DateTime.Now.AddSeconds(30);
@@ -48,7 +52,18 @@ namespace GarbeTia.Tests
                     foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
                         f.Close();
             };
+            // A step that waits in a message box: its text is noted and the box answered.
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                }
+            };
             timer.Start();
+            answer.Start();
             try
             {
                 typeof(FormStart).Assembly.GetType("GarbeTia.Program")
@@ -57,6 +72,7 @@ namespace GarbeTia.Tests
             finally
             {
                 timer.Dispose();
+                answer.Dispose();
                 // Takes up the quit message that Application.Exit leaves when no loop runs, as
                 // the process's end would.
                 Application.DoEvents();
