@@ -72,6 +72,8 @@ namespace GarbeTia
             });
             menuGeneral.DropDownItems.Add(T("Quick Text", "빠른 문자"), null, (s, e) =>
                 Open(typeof(QuickText), typeof(QuickText_KR), 17, f => f.pd_Upload_PreDefinedMessageReEntry((stPreDefinedMsg)kept[17][0], (stPreDefinedMsg2nd)kept[17][1], quickText)));
+            menuGeneral.DropDownItems.Add(T("2/5 Tone", "2/5 톤"), null, (s, e) =>
+                Open(typeof(AnalogSelcall), typeof(AnalogSelcall), 19, f => f.pd_UpLoad_Selcall((stTone)kept[19][0])));
             menuHelp = new ToolStripMenuItem(T("Help", "도움말"));
             menuHelp.DropDownItems.Add(T("History", "버전 기록"), null, (s, e) => OpenChild(() => new FormHistory()));
             menuStrip.Items.AddRange(new ToolStripItem[] { menuFile, menuGeneral, menuHelp });
@@ -137,7 +139,7 @@ namespace GarbeTia
                 form.Activate();
                 return form;
             }
-            form = (Form)Activator.CreateInstance(type, model);
+            form = (Form)(type.GetConstructor(new[] { typeof(sbyte) }) != null ? Activator.CreateInstance(type, model) : Activator.CreateInstance(type));
             FieldInfo help = type.GetField("DataSendEvent");
             help.SetValue(form, Delegate.CreateDelegate(help.FieldType, this, nameof(ShowHelp)));
             if (load != null)
@@ -158,7 +160,10 @@ namespace GarbeTia
                 : string.Empty;
         }
 
-        /// <summary>A closing editor hands over its data: a and b under its close code.</summary>
+        /// <summary>
+        /// A closing editor hands over its data: a and b under its close code. 2/5 Tone reports
+        /// its activation with code 20 and nothing to keep.
+        /// </summary>
         public void MDI_ChildFormEvent(object a, object b, int code)
         {
             kept[code] = new[] { a, b };

@@ -71,4 +71,26 @@ namespace GarbeTia
         public byte ToneGapTime;
         public byte SecondDuration;
     }
+
+    /// <summary>One 5-tone ID: the tone digits (0xFF past the length), their count and the standard (255 = unused).</summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
+    public struct stFiveToneData
+    {
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        public byte[] ToneCode;
+        public byte ToneTxMaxLength;
+        public byte ToneType;
+    }
+
+    /// <summary>One user tone: two receive coefficients and the transmit frequency in tenths of a hertz.</summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
+    public struct stFiveUserToneData
+    {
+        public byte RxCode0;
+        public byte RxCode1;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 2)]
+        public byte[] TxCode0;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 2)]
+        public byte[] TxCode1;
+    }
 }

@@ -17,6 +17,9 @@ namespace GarbeTia.Tests
         /// <summary>The texts of the message boxes shown during the run, in order.</summary>
         public static readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
 
+        /// <summary>What the user does in a dialog that a step waits in (other than a message box).</summary>
+        public static Action<Form> Dialog;
+
         public static string Ini => Application.StartupPath + "/MDP-5000 CPS.ini";
         public static string Bat => Application.StartupPath + "/MDP-5000 CPS.bat";
 
@@ -28,6 +31,7 @@ namespace GarbeTia.Tests
         {
             DataDefine.ESC = false;
             Messages.Clear();
+            Dialog = null;
             int step = 0;
             Exception failure = null;
             DateTime end = DateTime.Now.AddSeconds(30);
@@ -56,10 +60,15 @@ namespace GarbeTia.Tests
             Timer answer = new Timer { Interval = 50 };
             answer.Tick += (s, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
-                    Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                    box.Close();
+                    if (box.GetType().Name == "MessageBoxForm")
+                    {
+                        Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        box.Close();
+                    }
+                    else
+                        Dialog?.Invoke(box);
                 }
             };
             timer.Start();
