@@ -380,7 +380,7 @@ namespace GarbeTia
                                         (listView1.SelectedItems[i].SubItems[1].Text == bb.textBox1.Text))
                                         {
 
-                                            if (listView1.SelectedItems[i].SubItems[3].Text == id)
+                                            if (listView1.Items[i1].SubItems[3].Text == id)
                                             {
                                                 return;
                                             }
@@ -396,7 +396,7 @@ namespace GarbeTia
                                         (listView1.SelectedItems[i].SubItems[1].Text == bb.textBox1.Text))
                                         {
 
-                                            if (listView1.SelectedItems[i].SubItems[3].Text == id)
+                                            if (listView1.Items[i1].SubItems[3].Text == id)
                                             {
                                                 return;
                                             }
@@ -412,7 +412,7 @@ namespace GarbeTia
                                         (listView1.SelectedItems[i].SubItems[1].Text == bb.textBox1.Text))
                                         {
 
-                                            if (listView1.SelectedItems[i].SubItems[3].Text == id)
+                                            if (listView1.Items[i1].SubItems[3].Text == id)
                                             {
                                                 return;
                                             }
@@ -1395,7 +1395,7 @@ namespace GarbeTia
                                         (listView1.SelectedItems[i].SubItems[1].Text == bb.textBox1.Text))
                                         {
 
-                                            if (listView1.SelectedItems[i].SubItems[3].Text == id)
+                                            if (listView1.Items[i1].SubItems[3].Text == id)
                                             {
                                                 return;
                                             }
@@ -1411,7 +1411,7 @@ namespace GarbeTia
                                         (listView1.SelectedItems[i].SubItems[1].Text == bb.textBox1.Text))
                                         {
 
-                                            if (listView1.SelectedItems[i].SubItems[3].Text == id)
+                                            if (listView1.Items[i1].SubItems[3].Text == id)
                                             {
                                                 return;
                                             }
@@ -1427,7 +1427,7 @@ namespace GarbeTia
                                         (listView1.SelectedItems[i].SubItems[1].Text == bb.textBox1.Text))
                                         {
 
-                                            if (listView1.SelectedItems[i].SubItems[3].Text == id)
+                                            if (listView1.Items[i1].SubItems[3].Text == id)
                                             {
                                                 return;
                                             }

@@ -408,14 +408,14 @@ namespace GarbeTia
                             {
                                 // For the current type, a row that matches the dialog's ID and
                                 // type while the name is kept ends the handler with nothing
-                                // applied. A message is shown only if the selected row's ID
+                                // applied. A message is shown only if the dialog's ID
                                 // differs from memento_id.
                                 switch (dlg.textBox2.Text)
                                 {
                                     case "그룹 통화":
                                         if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "그룹 통화" && listView1.SelectedItems[i].SubItems[1].Text == dlg.textBox1.Text)
                                         {
-                                            if (listView1.SelectedItems[i].SubItems[3].Text != memento_id)
+                                            if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
                                                 MessageBox.Show("해당 아이디는 이미 사용 중입니다.", "GarbeTia ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                                 return;
@@ -432,7 +432,7 @@ namespace GarbeTia
                                     case "개별 통화":
                                         if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "개별 통화" && listView1.SelectedItems[i].SubItems[1].Text == dlg.textBox1.Text)
                                         {
-                                            if (listView1.SelectedItems[i].SubItems[3].Text != memento_id)
+                                            if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
                                                 MessageBox.Show("해당 아이디는 이미 사용 중입니다.", "GarbeTia ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                                 return;
@@ -449,7 +449,7 @@ namespace GarbeTia
                                     case "양방향 통화":
                                         if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "양방향 통화" && listView1.SelectedItems[i].SubItems[1].Text == dlg.textBox1.Text)
                                         {
-                                            if (listView1.SelectedItems[i].SubItems[3].Text != memento_id)
+                                            if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
                                                 MessageBox.Show("해당 아이디는 이미 사용 중입니다.", "GarbeTia ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                                 return;
@@ -1560,7 +1560,7 @@ namespace GarbeTia
                                     case "그룹 통화":
                                         if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "그룹 통화" && listView1.SelectedItems[i].SubItems[1].Text == dlg.textBox1.Text)
                                         {
-                                            if (listView1.SelectedItems[i].SubItems[3].Text != memento_id)
+                                            if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
                                                 MessageBox.Show("해당 아이디는 이미 사용 중입니다.", "GarbeTia ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                                 return;
@@ -1577,7 +1577,7 @@ namespace GarbeTia
                                     case "개별 통화":
                                         if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "개별 통화" && listView1.SelectedItems[i].SubItems[1].Text == dlg.textBox1.Text)
                                         {
-                                            if (listView1.SelectedItems[i].SubItems[3].Text != memento_id)
+                                            if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
                                                 MessageBox.Show("해당 아이디는 이미 사용 중입니다.", "GarbeTia ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                                 return;
@@ -1594,7 +1594,7 @@ namespace GarbeTia
                                     case "양방향 통화":
                                         if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "양방향 통화" && listView1.SelectedItems[i].SubItems[1].Text == dlg.textBox1.Text)
                                         {
-                                            if (listView1.SelectedItems[i].SubItems[3].Text != memento_id)
+                                            if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
                                                 MessageBox.Show("해당 아이디는 이미 사용 중입니다.", "GarbeTia ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                                 return;

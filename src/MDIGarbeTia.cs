@@ -25,7 +25,7 @@ namespace GarbeTia
         public enum MDI_MsgState { MDI_Update_Predefined_MessageList = 8, MDI_QuickText_Init = 9 }
 
         protected readonly MenuStrip menuStrip = new MenuStrip();
-        protected readonly ToolStripMenuItem menuFile, menuGeneral, menuHelp;
+        protected readonly ToolStripMenuItem menuFile, menuGeneral, menuEdit, menuHelp;
         protected readonly TextBox helpPane = new TextBox();
         protected readonly bool korean;
         protected readonly sbyte model;
@@ -35,6 +35,8 @@ namespace GarbeTia
         /// <summary>The quick text and the ten messages, as QuickText and GeneralButton last sent them.</summary>
         protected string quickText = string.Empty;
         protected List<string> messages = Enumerable.Repeat(string.Empty, 10).ToList();
+        /// <summary>The contacts, in the contact editor's order, as its messages and close hand them over.</summary>
+        protected List<stContactLinkManagerInfo> contacts = new List<stContactLinkManagerInfo>();
 
         public MDIGarbeTia(sbyte model, bool defaultStart) : this(model, defaultStart, "English")
         {
@@ -74,9 +76,22 @@ namespace GarbeTia
                 Open(typeof(QuickText), typeof(QuickText_KR), 17, f => f.pd_Upload_PreDefinedMessageReEntry((stPreDefinedMsg)kept[17][0], (stPreDefinedMsg2nd)kept[17][1], quickText)));
             menuGeneral.DropDownItems.Add(T("2/5 Tone", "2/5 톤"), null, (s, e) =>
                 Open(typeof(AnalogSelcall), typeof(AnalogSelcall), 19, f => f.pd_UpLoad_Selcall((stTone)kept[19][0])));
+            menuEdit = new ToolStripMenuItem(T("Edit", "편집"));
+            menuEdit.DropDownItems.Add(T("Contacts", "연락처"), null, (s, e) =>
+                Open(typeof(ContactList), typeof(ContactList_KR), 13, f => f.pd_UpLoad_ContactListReEntry((stContact)kept[13][0])));
+            menuEdit.DropDownItems.Add(T("RX Group Lists", "수신 그룹 목록"), null, (s, e) =>
+            {
+                dynamic f = Open(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR), -1, null);
+                if (f.MdiParent == null)
+                {
+                    stGroupList lists = kept.ContainsKey(15) ? (stGroupList)kept[15][0] : f.pd_DownLoad_GroupList();
+                    f.pd_UpLoad_GroupListReEntry(lists, new List<stContactLinkManagerInfo>(contacts));
+                    Show(f);
+                }
+            });
             menuHelp = new ToolStripMenuItem(T("Help", "도움말"));
             menuHelp.DropDownItems.Add(T("History", "버전 기록"), null, (s, e) => OpenChild(() => new FormHistory()));
-            menuStrip.Items.AddRange(new ToolStripItem[] { menuFile, menuGeneral, menuHelp });
+            menuStrip.Items.AddRange(new ToolStripItem[] { menuFile, menuGeneral, menuEdit, menuHelp });
             MainMenuStrip = menuStrip;
 
             helpPane.Multiline = true;
@@ -167,6 +182,18 @@ namespace GarbeTia
         public void MDI_ChildFormEvent(object a, object b, int code)
         {
             kept[code] = new[] { a, b };
+            if (code == 13)
+            {
+                contacts = new List<stContactLinkManagerInfo>((List<stContactLinkManagerInfo>)b);
+                KeepCallTypes();
+            }
+        }
+
+        /// <summary>DataDefine.ContactTX_Type[n - 1] is the call type of contact n.</summary>
+        private void KeepCallTypes()
+        {
+            for (int i = 0; i < DataDefine.ContactTX_Type.Length; i++)
+                DataDefine.ContactTX_Type[i] = i < contacts.Count ? contacts[i].Call_IDType : 0;
         }
 
         /// <summary>Sends a GPS data report request to the radio; false while no serial port is open.</summary>
@@ -190,6 +217,20 @@ namespace GarbeTia
                 quickText = (string)data;
                 foreach (dynamic f in Editors(typeof(GeneralButton), typeof(GeneralButton_KR)))
                     f.UpdateQuickText(quickText);
+            }
+            else if (msg == (int)MSGHEAD.MSG_CONTACT_INFO && cmd == (int)ContactCommand.CONTACT_ADD)
+            {
+                // A contact added (sub 0), edited (1) or deleted (2) at index.
+                stContactLinkManagerInfo contact = (stContactLinkManagerInfo)data;
+                if (sub == (int)CPS_Message.MsgCreate)
+                    contacts.Add(contact);
+                else if (sub == (int)CPS_Message.MsgEdit)
+                    contacts[index] = contact;
+                else
+                    contacts.RemoveAt(index);
+                KeepCallTypes();
+                foreach (dynamic f in Editors(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR)))
+                    f.UpdateContactList(contact, (sbyte)sub, index);
             }
             else if (msg == (int)MDI_MsgState.MDI_Update_Predefined_MessageList && cmd == 1)
             {
