@@ -14,7 +14,7 @@ namespace GarbeTia.Tests
     /// </summary>
     static class Driver
     {
-        /// <summary>The texts of the message boxes shown during the run, in order.</summary>
+        /// <summary>The texts of the message boxes shown during the run, in order; each is answered Yes (or OK).</summary>
         public static readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
 
         /// <summary>What the user does in a dialog that a step waits in (other than a message box).</summary>
@@ -65,10 +65,15 @@ namespace GarbeTia.Tests
                     if (box.GetType().Name == "MessageBoxForm")
                     {
                         Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                        box.Close();
+                        box.DialogResult = DialogResult.Yes;
                     }
                     else
                         Dialog?.Invoke(box);
+                    if (box.Visible && DateTime.Now > end)
+                    {
+                        failure = failure ?? new TimeoutException("dialog " + box.GetType().Name + " \"" + box.Text + "\" never answered");
+                        box.Close();
+                    }
                 }
             };
             timer.Start();
@@ -131,6 +136,20 @@ namespace GarbeTia.Tests
         {
             Menu(Main, path);
             return Main.MdiChildren.OfType<T>().Single();
+        }
+
+        /// <summary>Answers the next dialogs of type T in turn: each action fills one, which is then accepted.</summary>
+        public static void Answer<T>(params Action<T>[] fills) where T : Form
+        {
+            int next = 0;
+            Dialog = form =>
+            {
+                if (form is T dialog && next < fills.Length)
+                {
+                    fills[next++](dialog);
+                    dialog.DialogResult = DialogResult.OK;
+                }
+            };
         }
 
         public static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault();
