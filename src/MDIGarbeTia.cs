@@ -21,8 +21,8 @@ namespace GarbeTia
         /// <summary>Close codes of MDI_ChildFormEvent that QuickText names.</summary>
         public enum MDI_MsgEventState { QuickText_FormClose = 17 }
 
-        /// <summary>Message codes of ChildMsghandller that QuickText names.</summary>
-        public enum MDI_MsgState { MDI_Update_Predefined_MessageList = 8, MDI_QuickText_Init = 9 }
+        /// <summary>Message codes of ChildMsghandller: channels (Channels_New), message list and quick text (QuickText).</summary>
+        public enum MDI_MsgState { MDI_ChannelList = 3, MDI_Update_Predefined_MessageList = 8, MDI_QuickText_Init = 9 }
 
         protected readonly MenuStrip menuStrip = new MenuStrip();
         protected readonly ToolStripMenuItem menuFile, menuGeneral, menuEdit, menuHelp;
@@ -37,6 +37,12 @@ namespace GarbeTia
         protected List<string> messages = Enumerable.Repeat(string.Empty, 10).ToList();
         /// <summary>The contacts, in the contact editor's order, as its messages and close hand them over.</summary>
         protected List<stContactLinkManagerInfo> contacts = new List<stContactLinkManagerInfo>();
+        /// <summary>The RX group lists, the channels and the start-up channel, as their editors hand them over.</summary>
+        protected List<stGroupListData> groupLists = new List<stGroupListData>();
+        protected List<stChannelData> channels = new List<stChannelData>();
+        protected stSelectedChannel? bootChannel;
+        /// <summary>Set while an editor is loaded, whose messages then only restate what the main window holds.</summary>
+        private bool reloading;
 
         public MDIGarbeTia(sbyte model, bool defaultStart) : this(model, defaultStart, "English")
         {
@@ -85,10 +91,23 @@ namespace GarbeTia
                 if (f.MdiParent == null)
                 {
                     stGroupList lists = kept.ContainsKey(15) ? (stGroupList)kept[15][0] : f.pd_DownLoad_GroupList();
+                    groupLists.Clear();
+                    reloading = true;
                     f.pd_UpLoad_GroupListReEntry(lists, new List<stContactLinkManagerInfo>(contacts));
+                    reloading = false;
                     Show(f);
                 }
             });
+            menuEdit.DropDownItems.Add(T("Channels", "채널"), null, (s, e) =>
+            {
+                dynamic f = Open(typeof(Channels_New), typeof(Channels_NewKr), -1, null);
+                if (f.MdiParent == null)
+                {
+                    f.pd_UpLoad_ChannelList(channels, contacts, groupLists);
+                    Show(f);
+                }
+            });
+            menuEdit.DropDownItems.Add(T("Zones", "존"), null, (s, e) => OpenZones());
             menuHelp = new ToolStripMenuItem(T("Help", "도움말"));
             menuHelp.DropDownItems.Add(T("History", "버전 기록"), null, (s, e) => OpenChild(() => new FormHistory()));
             menuStrip.Items.AddRange(new ToolStripItem[] { menuFile, menuGeneral, menuEdit, menuHelp });
@@ -156,7 +175,7 @@ namespace GarbeTia
             }
             form = (Form)(type.GetConstructor(new[] { typeof(sbyte) }) != null ? Activator.CreateInstance(type, model) : Activator.CreateInstance(type));
             FieldInfo help = type.GetField("DataSendEvent");
-            help.SetValue(form, Delegate.CreateDelegate(help.FieldType, this, nameof(ShowHelp)));
+            help?.SetValue(form, Delegate.CreateDelegate(help.FieldType, this, nameof(ShowHelp)));
             if (load != null)
             {
                 if (kept.ContainsKey(code))
@@ -164,6 +183,31 @@ namespace GarbeTia
                 Show(form);
             }
             return form;
+        }
+
+        /// <summary>
+        /// Opens the zone editor with the kept zones, priority scan channels and start-up channel
+        /// over the current channels (a new editor's own single zone when none are kept).
+        /// </summary>
+        private void OpenZones()
+        {
+            dynamic f = Open(typeof(Zone), typeof(Zone_KR), -1, null);
+            if (f.MdiParent != null)
+                return;
+            stZone zones = kept.ContainsKey((int)eMDIMsg.enumMDI_Socket_Zone_DownLoad) ? (stZone)kept[(int)eMDIMsg.enumMDI_Socket_Zone_DownLoad][0] : f.pd_DownLoad_ZoneList();
+            stScanList_BackEnd scan = kept.ContainsKey((int)eMDIMsg.enumMDI_Socket_PrioritySacn_DownLoad) ? (stScanList_BackEnd)kept[(int)eMDIMsg.enumMDI_Socket_PrioritySacn_DownLoad][0] : f.pd_DownLoad_PriorityScan();
+            reloading = true;
+            f.pd_UpLoad_ZoneListReEntry(zones, new List<stChannelData>(channels), scan);
+            reloading = false;
+            Control panel = ((Form)f).Controls.Find("panel1", true)[0];
+            if (bootChannel?.Used == 1 && bootChannel.Value.BootZone_idx < panel.Controls.Count)
+            {
+                dynamic zone = panel.Controls[bootChannel.Value.BootZone_idx];
+                int position = bootChannel.Value.Bootch_Low + bootChannel.Value.Bootch_High * 256 + 1;
+                if (position < zone.comboBox2.Items.Count)
+                    zone.comboBox2.SelectedIndex = position;
+            }
+            Show(f);
         }
 
         /// <summary>Shows the text of a help page (a path under the program's folder) in the help pane.</summary>
@@ -182,6 +226,14 @@ namespace GarbeTia
         public void MDI_ChildFormEvent(object a, object b, int code)
         {
             kept[code] = new[] { a, b };
+            if (code == (int)eMDIMsg.enumMDI_Socket_Zone_DownLoad)
+            {
+                // The closing zone editor still holds its start-up channel.
+                foreach (dynamic f in Editors(typeof(Zone), typeof(Zone_KR)))
+                    bootChannel = f.pd_DownLoad_Bootinfo();
+            }
+            if (code == 15)
+                groupLists = new List<stGroupListData>(((List<stGroupListData>)b));
             if (code == 13)
             {
                 contacts = new List<stContactLinkManagerInfo>((List<stContactLinkManagerInfo>)b);
@@ -231,6 +283,42 @@ namespace GarbeTia
                 KeepCallTypes();
                 foreach (dynamic f in Editors(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR)))
                     f.UpdateContactList(contact, (sbyte)sub, index);
+            }
+            else if (msg == (int)MSGHEAD.MSG_CONTACT_INFO && cmd == (int)ContactCommand.CONTACT_EN)
+            {
+                // Channels keep pointing at the same contacts.
+                Channels_New.Renumber(channels, sub, index, ch => ch.LinkManager & 0x7F, (ch, n) => { ch.LinkManager = (byte)((ch.LinkManager & 0x80) | n); return ch; });
+                foreach (dynamic f in Editors(typeof(Channels_New), typeof(Channels_NewKr)))
+                    f.UpdateContactList((stContactLinkManagerInfo)data, (sbyte)sub, index);
+            }
+            else if (msg == 6 && cmd == (int)GrpListMsgType.uiMsgLink)
+            {
+                // An RX group list added, renamed or deleted at index.
+                stGroupListData list = (stGroupListData)data;
+                if (sub == (int)CPS_Message.MsgCreate)
+                    groupLists.Add(list);
+                else if (sub == (int)CPS_Message.MsgEdit)
+                    groupLists[index] = list;
+                else
+                    groupLists.RemoveAt(index);
+                if (reloading)
+                    return;
+                Channels_New.Renumber(channels, sub, index, ch => ch.GroupList, (ch, n) => { ch.GroupList = (byte)n; return ch; });
+                foreach (dynamic f in Editors(typeof(Channels_New), typeof(Channels_NewKr)))
+                    f.UpdateGroupList(list, (sbyte)sub, index);
+            }
+            else if (msg == (int)MDI_MsgState.MDI_ChannelList && cmd == 1)
+            {
+                // A channel added, edited or deleted at index reaches every form that mirrors the channels.
+                stChannelData ch = (stChannelData)data;
+                if (sub == (int)CPS_Message.MsgCreate)
+                    channels.Add(ch);
+                else if (sub == (int)CPS_Message.MsgEdit)
+                    channels[index] = ch;
+                else
+                    channels.RemoveAt(index);
+                foreach (dynamic f in Editors(typeof(Zone), typeof(Zone_KR)))
+                    f.UpdateChannelList(ch, (sbyte)sub, index);
             }
             else if (msg == (int)MDI_MsgState.MDI_Update_Predefined_MessageList && cmd == 1)
             {

@@ -8,6 +8,12 @@ namespace GarbeTia
     {
         public static new MDIGarbeTia_KR MainInstance;
 
+        /// <summary>Close codes of the Korean zone editor: its zones, then its priority scan channels.</summary>
+        public enum eCmd_Msg { cmd_Dwon_ZoneList = eMDIMsg.enumMDI_Socket_Zone_DownLoad, cmd_Dwon_PriorityScan = eMDIMsg.enumMDI_Socket_PrioritySacn_DownLoad }
+
+        /// <summary>Command of the zone messages (message 2).</summary>
+        public enum eMsg_Type { mTyp_Zone = eMDISockOperatingMode.enumTool_Modify_Packet }
+
         public MDIGarbeTia_KR(sbyte model, bool defaultStart) : base(model, defaultStart, "Korean")
         {
             MainInstance = this;
