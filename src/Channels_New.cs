@@ -146,6 +146,7 @@ namespace GarbeTia
         private void Fill()
         {
             loading = true;
+            int current = grid.CurrentCell?.RowIndex ?? -1;
             grid.Rows.Clear();
             for (int i = 0; i < channels.Count; i++)
             {
@@ -164,6 +165,8 @@ namespace GarbeTia
                 List<string> systems = Enumerable.Range(1, 8).Select(n => flags[n - 1] == 1 ? Emergency(n) : null).ToList();
                 Choose(row, "ColumnEmergency", systems, ch.Alarm == 1 ? ch.AlarmIndex : 0);
             }
+            if (current >= 0 && current < grid.Rows.Count)
+                grid.CurrentCell = grid.Rows[current].Cells[1];
             loading = false;
         }
 
