@@ -415,7 +415,7 @@ namespace GarbeTia
                 }
                 
                 TempControl.RevertChannel.Items.Clear();
-                TempControl.RevertChannel.Items.Add("Selected");
+                TempControl.RevertChannel.Items.Add("선택 채널");
 
                 for (int j = 0; j < eChannel_List.Count; j++)
                 {

@@ -355,7 +355,7 @@ namespace GarbeTia
 
             this.panel1.Controls.Clear();
             revert_item = new List<string>();
-            revert_item.Add("선택 채널");
+            revert_item.Add("Selected");
             // revert_item holds the placeholder followed by every channel that has a non-empty
             // alias. This differs from the combo box, which lists only channels with flag 0x40.
             for (int i = 0; i < eChannel_List.Count; i++)

@@ -108,6 +108,10 @@ namespace GarbeTia
                 }
             });
             menuEdit.DropDownItems.Add(T("Zones", "존"), null, (s, e) => OpenZones());
+            menuEdit.DropDownItems.Add(T("Digital Emergency", "디지털 긴급통화"), null, (s, e) =>
+                OpenEmergency(typeof(DigitalEmergency), typeof(DigitalEmergency_KR), (int)THREAD_STATE.RECEIVE_DIGITAL_EMERGENCY_LIST));
+            menuEdit.DropDownItems.Add(T("Analog Emergency", "아날로그 긴급통화"), null, (s, e) =>
+                OpenEmergency(typeof(AnalogEmergency), typeof(AnalogEmergency_KR), (int)ProtocolID.ePT_WRITE_EMERGENCY_LIST));
             menuHelp = new ToolStripMenuItem(T("Help", "도움말"));
             menuHelp.DropDownItems.Add(T("History", "버전 기록"), null, (s, e) => OpenChild(() => new FormHistory()));
             menuStrip.Items.AddRange(new ToolStripItem[] { menuFile, menuGeneral, menuEdit, menuHelp });
@@ -207,6 +211,16 @@ namespace GarbeTia
                 if (position < zone.comboBox2.Items.Count)
                     zone.comboBox2.SelectedIndex = position;
             }
+            Show(f);
+        }
+
+        /// <summary>Opens an emergency editor with its kept systems (a new editor's own when none are kept) over the current channels.</summary>
+        private void OpenEmergency(Type english, Type korean, int code)
+        {
+            dynamic f = Open(english, korean, -1, null);
+            if (f.MdiParent != null)
+                return;
+            f.pd_UpLoad_EmergencyListReEntry(kept.ContainsKey(code) ? (dynamic)kept[code][0] : f.pd_DownLoad_EmergencyList(), new List<stChannelData>(channels));
             Show(f);
         }
 
@@ -317,7 +331,7 @@ namespace GarbeTia
                     channels[index] = ch;
                 else
                     channels.RemoveAt(index);
-                foreach (dynamic f in Editors(typeof(Zone), typeof(Zone_KR)))
+                foreach (dynamic f in Editors(typeof(Zone), typeof(Zone_KR), typeof(DigitalEmergency), typeof(DigitalEmergency_KR), typeof(AnalogEmergency), typeof(AnalogEmergency_KR)))
                     f.UpdateChannelList(ch, (sbyte)sub, index);
             }
             else if (msg == (int)MDI_MsgState.MDI_Update_Predefined_MessageList && cmd == 1)
