@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Ports;
+using System.Runtime.InteropServices;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -25,7 +27,25 @@ namespace GarbeTia
         public enum MDI_MsgState { MDI_ChannelList = 3, MDI_Update_Predefined_MessageList = 8, MDI_QuickText_Init = 9 }
 
         protected readonly MenuStrip menuStrip = new MenuStrip();
-        protected readonly ToolStripMenuItem menuFile, menuGeneral, menuEdit, menuHelp;
+        protected readonly ToolStripMenuItem menuFile, menuGeneral, menuEdit, menuRadio, menuHelp;
+        protected readonly ToolStripComboBox portBox = new ToolStripComboBox { Name = "portBox" };
+        protected readonly RadioLink link = new RadioLink();
+
+        /// <summary>
+        /// The records that go to and come from the radio: record code, the close code and the
+        /// hand-over (0 a, 1 b) it is kept under, and its type. The channels (ChannelRecord) and
+        /// the start-up channel (BootRecord) follow them.
+        /// </summary>
+        private static readonly Tuple<int, int, int, Type>[] Records =
+        {
+            Tuple.Create(1, 0, 0, typeof(stGeneralInfo)), Tuple.Create(2, 4, 0, typeof(stMenu)), Tuple.Create(3, 4, 1, typeof(stMenu2)),
+            Tuple.Create(4, 5, 0, typeof(stButton)), Tuple.Create(5, 17, 0, typeof(stPreDefinedMsg)), Tuple.Create(6, 17, 1, typeof(stPreDefinedMsg2nd)),
+            Tuple.Create(7, 1, 0, typeof(stSetting)), Tuple.Create(8, 1, 1, typeof(stSetting_2nd)), Tuple.Create(9, 2, 0, typeof(stDTMF)),
+            Tuple.Create(10, 2, 1, typeof(stSetting_GPS)), Tuple.Create(11, 16, 0, typeof(stDMRService)), Tuple.Create(12, 13, 0, typeof(stContact)),
+            Tuple.Create(13, 15, 0, typeof(stGroupList)), Tuple.Create(14, 21, 0, typeof(stZone)), Tuple.Create(15, 22, 0, typeof(stScanList_BackEnd)),
+            Tuple.Create(16, 11, 0, typeof(stDigitalEmergency)), Tuple.Create(17, 23, 0, typeof(stAnalogEmergency)), Tuple.Create(18, 19, 0, typeof(stTone)),
+        };
+        private const int ChannelRecord = 19, BootRecord = 20;
         protected readonly TextBox helpPane = new TextBox();
         protected readonly bool korean;
         protected readonly sbyte model;
@@ -112,9 +132,15 @@ namespace GarbeTia
                 OpenEmergency(typeof(DigitalEmergency), typeof(DigitalEmergency_KR), (int)THREAD_STATE.RECEIVE_DIGITAL_EMERGENCY_LIST));
             menuEdit.DropDownItems.Add(T("Analog Emergency", "아날로그 긴급통화"), null, (s, e) =>
                 OpenEmergency(typeof(AnalogEmergency), typeof(AnalogEmergency_KR), (int)ProtocolID.ePT_WRITE_EMERGENCY_LIST));
+            menuRadio = new ToolStripMenuItem(T("Radio", "무전기"));
+            portBox.Items.AddRange(SerialPort.GetPortNames());
+            menuRadio.DropDownItems.Add(portBox);
+            menuRadio.DropDownItems.Add(T("Connect", "연결"), null, (s, e) => Connect());
+            menuRadio.DropDownItems.Add(T("Read", "읽기"), null, (s, e) => ReadRadio());
+            menuRadio.DropDownItems.Add(T("Write", "쓰기"), null, (s, e) => WriteRadio());
             menuHelp = new ToolStripMenuItem(T("Help", "도움말"));
             menuHelp.DropDownItems.Add(T("History", "버전 기록"), null, (s, e) => OpenChild(() => new FormHistory()));
-            menuStrip.Items.AddRange(new ToolStripItem[] { menuFile, menuGeneral, menuEdit, menuHelp });
+            menuStrip.Items.AddRange(new ToolStripItem[] { menuFile, menuGeneral, menuEdit, menuRadio, menuHelp });
             MainMenuStrip = menuStrip;
 
             helpPane.Multiline = true;
@@ -265,7 +291,146 @@ namespace GarbeTia
         /// <summary>Sends a GPS data report request to the radio; false while no serial port is open.</summary>
         public bool MDI_SettingsGPSReport()
         {
-            return false;
+            if (!link.IsOpen)
+                return false;
+            try
+            {
+                link.Send('G', 0, new byte[0]);
+            }
+            catch (TimeoutException)
+            {
+            }
+            return true;
+        }
+
+        private void Say(string english, string korean)
+        {
+            MessageBox.Show(T(english, korean), "CPS", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>Opens the serial port named in the Radio menu.</summary>
+        private void Connect()
+        {
+            try
+            {
+                link.Open(portBox.Text);
+                Say("Connected to " + portBox.Text + ".", portBox.Text + "에 연결되었습니다.");
+            }
+            catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is InvalidOperationException)
+            {
+                Say("The serial port cannot be opened: " + ex.Message, "시리얼 포트를 열 수 없습니다: " + ex.Message);
+            }
+        }
+
+        /// <summary>Each open editor hands over its data as it does when it closes.</summary>
+        private void HandOver()
+        {
+            MethodInfo closing = typeof(Form).GetMethod("OnFormClosing", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (Form f in MdiChildren)
+                closing.Invoke(f, new object[] { new FormClosingEventArgs(CloseReason.None, false) });
+        }
+
+        /// <summary>Writes every record held (from the open editors, else as kept) to the radio.</summary>
+        private void WriteRadio()
+        {
+            if (!link.IsOpen)
+            {
+                Say("The serial port is not connected.", "시리얼 포트가 연결되지 않았습니다. !!");
+                return;
+            }
+            HandOver();
+            byte[] table = new byte[2 + channels.Count * Marshal.SizeOf(typeof(stChannelData))];
+            table[0] = (byte)channels.Count;
+            table[1] = (byte)(channels.Count >> 8);
+            for (int i = 0; i < channels.Count; i++)
+                RadioLink.ToBytes(channels[i]).CopyTo(table, 2 + i * Marshal.SizeOf(typeof(stChannelData)));
+            var writes = Records.Where(r => kept.ContainsKey(r.Item2) && kept[r.Item2][r.Item3] != null)
+                .Select(r => Tuple.Create(r.Item1, RadioLink.ToBytes(kept[r.Item2][r.Item3]))).ToList();
+            writes.Add(Tuple.Create(ChannelRecord, table));
+            if (bootChannel != null)
+                writes.Add(Tuple.Create(BootRecord, RadioLink.ToBytes(bootChannel.Value)));
+            try
+            {
+                foreach (var write in writes)
+                {
+                    if (!link.Send('W', write.Item1, write.Item2))
+                    {
+                        Say("The radio refused record " + write.Item1 + ".", "무전기가 " + write.Item1 + "번 기록을 거부했습니다.");
+                        return;
+                    }
+                }
+            }
+            catch (TimeoutException)
+            {
+                Say("The radio does not answer.", "무전기가 응답하지 않습니다.");
+                return;
+            }
+            foreach (dynamic f in Editors(typeof(GeneralSettings_KR)))
+                f.pd_AutoIncrement();
+            Say("Write completed.", "쓰기가 완료되었습니다.");
+        }
+
+        /// <summary>
+        /// Reads every record the radio holds. The editors are closed first; each opens again with
+        /// what was read, and the contacts, RX group lists, quick text and messages are rebuilt by
+        /// their editors' own upload messages.
+        /// </summary>
+        private void ReadRadio()
+        {
+            if (!link.IsOpen)
+            {
+                Say("The serial port is not connected.", "시리얼 포트가 연결되지 않았습니다. !!");
+                return;
+            }
+            Dictionary<int, byte[]> read = new Dictionary<int, byte[]>();
+            try
+            {
+                foreach (int code in Records.Select(r => r.Item1).Concat(new[] { ChannelRecord, BootRecord }))
+                {
+                    byte[] data = link.Read(code);
+                    if (data != null)
+                        read[code] = data;
+                }
+            }
+            catch (TimeoutException)
+            {
+                Say("The radio does not answer.", "무전기가 응답하지 않습니다.");
+                return;
+            }
+            if (read.Count == 0)
+            {
+                Say("The radio holds no data.", "무전기에 데이터가 없습니다.");
+                return;
+            }
+            foreach (Form f in MdiChildren)
+                f.Close();
+            kept.Clear();
+            contacts.Clear();
+            groupLists.Clear();
+            channels.Clear();
+            quickText = string.Empty;
+            messages = Enumerable.Repeat(string.Empty, 10).ToList();
+            foreach (var r in Records.Where(r => read.ContainsKey(r.Item1)))
+            {
+                if (!kept.ContainsKey(r.Item2))
+                    kept[r.Item2] = new object[2];
+                kept[r.Item2][r.Item3] = RadioLink.FromBytes(read[r.Item1], 0, r.Item4);
+            }
+            if (read.ContainsKey(ChannelRecord))
+                for (int i = 0; i < read[ChannelRecord][0] + read[ChannelRecord][1] * 256; i++)
+                    channels.Add((stChannelData)RadioLink.FromBytes(read[ChannelRecord], 2 + i * Marshal.SizeOf(typeof(stChannelData)), typeof(stChannelData)));
+            bootChannel = read.ContainsKey(BootRecord) ? (stSelectedChannel?)RadioLink.FromBytes(read[BootRecord], 0, typeof(stSelectedChannel)) : null;
+            if (kept.ContainsKey(17))
+                using (dynamic f = Activator.CreateInstance(korean ? typeof(QuickText_KR) : typeof(QuickText), model))
+                    f.pd_Upload_PreDefinedMessage((stPreDefinedMsg)kept[17][0], (stPreDefinedMsg2nd)kept[17][1]);
+            if (kept.ContainsKey(13))
+                using (dynamic f = Activator.CreateInstance(korean ? typeof(ContactList_KR) : typeof(ContactList)))
+                    f.pd_UpLoad_ContactList((stContact)kept[13][0]);
+            KeepCallTypes();
+            if (kept.ContainsKey(15))
+                using (dynamic f = Activator.CreateInstance(korean ? typeof(DigitalRXGroupList_KR) : typeof(DigitalRXGroupList)))
+                    f.pd_UpLoad_GroupListReEntry((stGroupList)kept[15][0], new List<stContactLinkManagerInfo>(contacts));
+            Say("Read completed.", "읽기가 완료되었습니다.");
         }
 
         /// <summary>Passes a message of one editor on to the open editors it concerns.</summary>
