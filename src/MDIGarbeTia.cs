@@ -149,6 +149,7 @@ namespace GarbeTia
             helpPane.Width = 220;
             Controls.Add(helpPane);
             Controls.Add(menuStrip);
+            FormClosed += (s, e) => link.Close();
         }
 
         /// <summary>The model codes set by the start dialogs.</summary>

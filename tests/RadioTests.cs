@@ -1,0 +1,177 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GarbeTia.Tests
+{
+    /// <summary>
+    /// A pseudo-terminal pair made by socat, the program on one end (Port) and, unless silent, the
+    /// radio stand-in stubs/radio.py on the other, with its memory file in a fresh folder.
+    /// </summary>
+    public sealed class Radio : IDisposable
+    {
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "radio-" + Guid.NewGuid().ToString("N"));
+        private readonly Process socat, radio;
+
+        public string Port => Path.Combine(Folder, "cps");
+
+        public Radio(bool silent = false)
+        {
+            Directory.CreateDirectory(Folder);
+            socat = Process.Start("socat", "pty,raw,echo=0,link=" + Path.Combine(Folder, "radio") + " pty,raw,echo=0,link=" + Port);
+            for (int i = 0; i < 50 && !File.Exists(Port); i++)
+                Thread.Sleep(100);
+            string stubs = Application.StartupPath;
+            while (!File.Exists(Path.Combine(stubs, "stubs", "radio.py")))
+                stubs = Path.GetDirectoryName(stubs);
+            if (!silent)
+                radio = Process.Start("python3", Path.Combine(stubs, "stubs", "radio.py") + " " + Path.Combine(Folder, "radio") + " " + Path.Combine(Folder, "memory.bin"));
+        }
+
+        public void Dispose()
+        {
+            foreach (Process p in new[] { radio, socat }.Where(p => p != null))
+            {
+                if (!p.HasExited)
+                    p.Kill();
+                p.WaitForExit();
+            }
+            Directory.Delete(Folder, true);
+        }
+    }
+
+    public class RadioTests
+    {
+        private static void Connect(string port)
+        {
+            ToolStripMenuItem radio = Driver.Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Radio" || i.Text == "무전기");
+            radio.DropDownItems.OfType<ToolStripComboBox>().Single().Text = port;
+            radio.DropDownItems.OfType<ToolStripMenuItem>().First().PerformClick();
+        }
+
+        private static void Radio(string item) => Driver.Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Radio" || i.Text == "무전기")
+            .DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == item).PerformClick();
+
+        private static void TypeMessage(Form quickText, int row, string text)
+        {
+            ListView list = Driver.Find<ListView>(quickText, "listView1");
+            System.Drawing.Rectangle cell = list.Items[row].SubItems[1].Bounds;
+            Driver.Raise(quickText, "ListView_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 2, 0));
+            TextBox box = Driver.Find<TextBox>(quickText, "textBox1");
+            box.Text = text;
+            Driver.Raise(quickText, "text_KeyDown", box, new KeyEventArgs(Keys.Enter));
+        }
+
+        [Fact]
+        public void WriteThenReadBackShowsEveryEditor()
+        {
+            using (Radio radio = new Radio())
+            {
+                Driver.RunEnglish(() =>
+                {
+                    Form contacts = Driver.Editor<ContactList>("Edit", "Contacts");
+                    Driver.Answer<AddContact>(d => { d.textBox1.Text = "Alpha"; d.numericUpDown1.Value = 100; });
+                    Driver.Raise(contacts, "groupCallToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Form channels = Driver.Editor<Channels_New>("Edit", "Channels");
+                    Driver.Find<Button>(channels, "btAdd").PerformClick();
+                    Driver.Find<Button>(channels, "btAdd").PerformClick();
+                    DataGridView grid = Driver.Find<DataGridView>(channels, "dgvChannels");
+                    grid.Rows[1].Cells["ColumnMode"].Value = "Digital";
+                    grid.Rows[1].Cells["ColumnContact"].Value = "Alpha";
+                    Form lists = Driver.Editor<DigitalRXGroupList>("Edit", "RX Group Lists");
+                    Driver.Find<ListBox>(lists, "listBox1").SelectedItem = "Alpha";
+                    Driver.Find<Button>(lists, "btAdd").PerformClick();
+                    TypeMessage(Driver.Editor<QuickText>("General", "Quick Text"), 0, "Hello");
+                    Driver.Find<ComboBox>(Driver.Editor<GeneralButton>("General", "Buttons"), "QuickText_Msg").SelectedItem = "Hello";
+                    ZoneListControl zone = Driver.Editor<Zone>("Edit", "Zones").Controls.Find("panel1", true)[0].Controls.OfType<ZoneListControl>().Single();
+                    zone.listBox1.SelectedItem = "CH 2";
+                    zone.btAdd.PerformClick();
+                    Driver.Find<DataGridView>(Driver.Editor<AnalogSelcall>("General", "2/5 Tone"), "dataGridViewTwoTone").Rows[0].Cells["Column1stFreq"].Value = 700.0M;
+                    Driver.Find<CheckBox>(Driver.Editor<GeneralMenu>("General", "Menu"), "checkBox_Zone").Checked = false;
+                    Connect(radio.Port);
+                    Radio("Write");
+                    return true;
+                });
+                Assert.Equal(new[] { "Connected to " + radio.Port + ".", "Write completed." }, Driver.Messages);
+
+                string[] contactRows = null, channelRows = null, members = null, zoneChannels = null;
+                string message = null;
+                object quickText = null, tone = null;
+                bool zoneMenu = true;
+                Driver.RunEnglish(() =>
+                {
+                    Connect(radio.Port);
+                    Radio("Read");
+                    contactRows = Driver.Find<ListView>(Driver.Editor<ContactList>("Edit", "Contacts"), "listView1").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[3].Text).ToArray();
+                    channelRows = Driver.Find<DataGridView>(Driver.Editor<Channels_New>("Edit", "Channels"), "dgvChannels").Rows.Cast<DataGridViewRow>()
+                        .Select(r => r.Cells["ColumnAlias"].Value + " " + r.Cells["ColumnMode"].Value + " " + r.Cells["ColumnContact"].Value).ToArray();
+                    members = Driver.Find<ListBox>(Driver.Editor<DigitalRXGroupList>("Edit", "RX Group Lists"), "listBox2").Items.Cast<string>().ToArray();
+                    message = Driver.Find<ListView>(Driver.Editor<QuickText>("General", "Quick Text"), "listView1").Items[0].SubItems[1].Text;
+                    quickText = Driver.Find<ComboBox>(Driver.Editor<GeneralButton>("General", "Buttons"), "QuickText_Msg").SelectedItem;
+                    zoneChannels = Driver.Editor<Zone>("Edit", "Zones").Controls.Find("panel1", true)[0].Controls.OfType<ZoneListControl>().Single().listBox2.Items.Cast<string>().ToArray();
+                    tone = Driver.Find<DataGridView>(Driver.Editor<AnalogSelcall>("General", "2/5 Tone"), "dataGridViewTwoTone").Rows[0].Cells["Column1stFreq"].Value;
+                    zoneMenu = Driver.Find<CheckBox>(Driver.Editor<GeneralMenu>("General", "Menu"), "checkBox_Zone").Checked;
+                    return true;
+                });
+
+                Assert.Equal("Read completed.", Driver.Messages.Last());
+                Assert.Equal(new[] { "Alpha 100" }, contactRows);
+                Assert.Equal(new[] { "CH 1 Analog None", "CH 2 Digital Alpha" }, channelRows);
+                Assert.Equal(new[] { "Alpha" }, members);
+                Assert.Equal("Hello", message);
+                Assert.Equal("Hello", quickText);
+                Assert.Equal(new[] { "CH 2" }, zoneChannels);
+                Assert.Equal(700.0M, tone);
+                Assert.False(zoneMenu);
+            }
+        }
+
+        [Fact]
+        public void KoreanSettingsGoToTheRadioAndGpsReportIsSent()
+        {
+            using (Radio radio = new Radio())
+            {
+                string alias = null;
+                Driver.RunKorean(() =>
+                {
+                    Driver.Find<TextBox>(Driver.Editor<GeneralSettings_KR>("일반", "일반 설정"), "textBox1").Text = "현장";
+                    Connect(radio.Port);
+                    Driver.Raise(Driver.Main.MdiChildren.OfType<GeneralSettings_KR>().Single(), "GPSDataReport_Click", null, EventArgs.Empty);
+                    Radio("쓰기");
+                    Driver.Main.MdiChildren.OfType<GeneralSettings_KR>().Single().Close();
+                    Radio("읽기");
+                    alias = Driver.Find<TextBox>(Driver.Editor<GeneralSettings_KR>("일반", "일반 설정"), "textBox1").Text;
+                    return true;
+                });
+
+                Assert.Equal(new[] { radio.Port + "에 연결되었습니다.", "리포트가 전송 되었습니다 !!", "쓰기가 완료되었습니다.", "읽기가 완료되었습니다." }, Driver.Messages);
+                Assert.Equal("현장", alias);
+            }
+        }
+
+        [Fact]
+        public void ReadFromAnEmptyOrSilentRadioSaysSo()
+        {
+            using (Radio empty = new Radio())
+            using (Radio silent = new Radio(silent: true))
+            {
+                Driver.RunEnglish(() =>
+                {
+                    Radio("Read");
+                    Connect(empty.Port);
+                    Radio("Read");
+                    Connect(silent.Port);
+                    Radio("Read");
+                    return true;
+                });
+
+                Assert.Equal(new[] { "The serial port is not connected.", "Connected to " + empty.Port + ".", "The radio holds no data.",
+                    "Connected to " + silent.Port + ".", "The radio does not answer." }, Driver.Messages);
+            }
+        }
+    }
+}
