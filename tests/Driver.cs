@@ -156,6 +156,17 @@ namespace GarbeTia.Tests
 
         public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 
+        /// <summary>Types a text into a row of a quick-text list, as a click, typing and Enter do.</summary>
+        public static void TypeMessage(Form quickText, int row, string text)
+        {
+            ListView list = Find<ListView>(quickText, "listView1");
+            System.Drawing.Rectangle cell = list.Items[row].SubItems[1].Bounds;
+            Raise(quickText, "ListView_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 2, 0));
+            TextBox box = Find<TextBox>(quickText, "textBox1");
+            box.Text = text;
+            Raise(quickText, "text_KeyDown", box, new KeyEventArgs(Keys.Enter));
+        }
+
         /// <summary>Calls a form's own event handler, as the control's event would.</summary>
         public static void Raise(object target, string handler, params object[] args) =>
             target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);

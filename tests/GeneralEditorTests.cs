@@ -8,17 +8,6 @@ namespace GarbeTia.Tests
 {
     public class GeneralEditorTests
     {
-        /// <summary>Types a text into a row of the quick-text list, as a click, typing and leaving the box do.</summary>
-        private static void TypeMessage(Form quickText, int row, string text)
-        {
-            ListView list = Driver.Find<ListView>(quickText, "listView1");
-            Rectangle cell = list.Items[row].SubItems[1].Bounds;
-            Driver.Raise(quickText, "ListView_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 2, 0));
-            TextBox box = Driver.Find<TextBox>(quickText, "textBox1");
-            box.Text = text;
-            Driver.Raise(quickText, "text_KeyDown", box, new KeyEventArgs(Keys.Enter));
-        }
-
         [Fact]
         public void RadioInformationShowsModelRangeAndKeepsRecord()
         {
@@ -89,8 +78,8 @@ namespace GarbeTia.Tests
             Driver.RunEnglish(() =>
             {
                 Form quick = Driver.Editor<QuickText>("General", "Quick Text");
-                TypeMessage(quick, 0, "Hello team");
-                TypeMessage(quick, 1, "On my way");
+                Driver.TypeMessage(quick, 0, "Hello team");
+                Driver.TypeMessage(quick, 1, "On my way");
                 Form buttons = Driver.Editor<GeneralButton>("General", "Buttons");
                 ComboBox choice = Driver.Find<ComboBox>(buttons, "QuickText_Msg");
                 offered = choice.Items.Cast<object>().Select(o => o.ToString()).ToArray();
@@ -114,7 +103,7 @@ namespace GarbeTia.Tests
             Driver.RunKorean(() =>
             {
                 Form quick = Driver.Editor<QuickText_KR>("일반", "빠른 문자");
-                TypeMessage(quick, 0, "안녕하세요");
+                Driver.TypeMessage(quick, 0, "안녕하세요");
                 Driver.Main.ChildMsghandller("미 설정", 1, 8, 0, 0);
                 kept = ((QuickText_KR)quick).pd_Download_PreDefinedMessage();
                 return true;

@@ -56,16 +56,6 @@ namespace GarbeTia.Tests
         private static void Radio(string item) => Driver.Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Radio" || i.Text == "무전기")
             .DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == item).PerformClick();
 
-        private static void TypeMessage(Form quickText, int row, string text)
-        {
-            ListView list = Driver.Find<ListView>(quickText, "listView1");
-            System.Drawing.Rectangle cell = list.Items[row].SubItems[1].Bounds;
-            Driver.Raise(quickText, "ListView_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 2, 0));
-            TextBox box = Driver.Find<TextBox>(quickText, "textBox1");
-            box.Text = text;
-            Driver.Raise(quickText, "text_KeyDown", box, new KeyEventArgs(Keys.Enter));
-        }
-
         [Fact]
         public void WriteThenReadBackShowsEveryEditor()
         {
@@ -85,7 +75,7 @@ namespace GarbeTia.Tests
                     Form lists = Driver.Editor<DigitalRXGroupList>("Edit", "RX Group Lists");
                     Driver.Find<ListBox>(lists, "listBox1").SelectedItem = "Alpha";
                     Driver.Find<Button>(lists, "btAdd").PerformClick();
-                    TypeMessage(Driver.Editor<QuickText>("General", "Quick Text"), 0, "Hello");
+                    Driver.TypeMessage(Driver.Editor<QuickText>("General", "Quick Text"), 0, "Hello");
                     Driver.Find<ComboBox>(Driver.Editor<GeneralButton>("General", "Buttons"), "QuickText_Msg").SelectedItem = "Hello";
                     ZoneListControl zone = Driver.Editor<Zone>("Edit", "Zones").Controls.Find("panel1", true)[0].Controls.OfType<ZoneListControl>().Single();
                     zone.listBox1.SelectedItem = "CH 2";
