@@ -225,6 +225,12 @@ namespace GarbeTia
             dynamic f = Open(typeof(Zone), typeof(Zone_KR), -1, null);
             if (f.MdiParent != null)
                 return;
+            LoadZones(f);
+            Show(f);
+        }
+
+        private void LoadZones(dynamic f)
+        {
             stZone zones = kept.ContainsKey((int)eMDIMsg.enumMDI_Socket_Zone_DownLoad) ? (stZone)kept[(int)eMDIMsg.enumMDI_Socket_Zone_DownLoad][0] : f.pd_DownLoad_ZoneList();
             stScanList_BackEnd scan = kept.ContainsKey((int)eMDIMsg.enumMDI_Socket_PrioritySacn_DownLoad) ? (stScanList_BackEnd)kept[(int)eMDIMsg.enumMDI_Socket_PrioritySacn_DownLoad][0] : f.pd_DownLoad_PriorityScan();
             reloading = true;
@@ -238,7 +244,6 @@ namespace GarbeTia
                 if (position < zone.comboBox2.Items.Count)
                     zone.comboBox2.SelectedIndex = position;
             }
-            Show(f);
         }
 
         /// <summary>Opens an emergency editor with its kept systems (a new editor's own when none are kept) over the current channels.</summary>
@@ -249,6 +254,37 @@ namespace GarbeTia
                 return;
             f.pd_UpLoad_EmergencyListReEntry(kept.ContainsKey(code) ? (dynamic)kept[code][0] : f.pd_DownLoad_EmergencyList(), new List<stChannelData>(channels));
             Show(f);
+        }
+
+        /// <summary>
+        /// A channel is deleted while the zone or an emergency editor that keeps data is closed:
+        /// the kept data goes through a hidden editor of that kind, so that its channel numbers
+        /// follow the deletion as they do in an open one.
+        /// </summary>
+        private void FollowDeletedChannel(stChannelData ch, int index)
+        {
+            if (kept.ContainsKey((int)eMDIMsg.enumMDI_Socket_Zone_DownLoad) && !Editors(typeof(Zone), typeof(Zone_KR)).Any())
+                using (dynamic f = Activator.CreateInstance(korean ? typeof(Zone_KR) : typeof(Zone)))
+                {
+                    LoadZones(f);
+                    f.UpdateChannelList(ch, (sbyte)CPS_Message.MsgDelete, index);
+                    kept[(int)eMDIMsg.enumMDI_Socket_Zone_DownLoad] = new object[] { f.pd_DownLoad_ZoneList(), null };
+                    kept[(int)eMDIMsg.enumMDI_Socket_PrioritySacn_DownLoad] = new object[] { f.pd_DownLoad_PriorityScan(), null };
+                    bootChannel = f.pd_DownLoad_Bootinfo();
+                }
+            foreach (var editor in new[] { Tuple.Create(typeof(DigitalEmergency), typeof(DigitalEmergency_KR), (int)THREAD_STATE.RECEIVE_DIGITAL_EMERGENCY_LIST),
+                Tuple.Create(typeof(AnalogEmergency), typeof(AnalogEmergency_KR), (int)ProtocolID.ePT_WRITE_EMERGENCY_LIST) })
+            {
+                if (!kept.ContainsKey(editor.Item3) || Editors(editor.Item1, editor.Item2).Any())
+                    continue;
+                Type type = korean ? editor.Item2 : editor.Item1;
+                using (dynamic f = type.GetConstructor(new[] { typeof(sbyte) }) != null ? Activator.CreateInstance(type, model) : Activator.CreateInstance(type))
+                {
+                    f.pd_UpLoad_EmergencyListReEntry((dynamic)kept[editor.Item3][0], new List<stChannelData>(channels));
+                    f.UpdateChannelList(ch, (sbyte)CPS_Message.MsgDelete, index);
+                    kept[editor.Item3] = new object[] { f.pd_DownLoad_EmergencyList(), null };
+                }
+            }
         }
 
         /// <summary>Shows the text of a help page (a path under the program's folder) in the help pane.</summary>
@@ -496,7 +532,10 @@ namespace GarbeTia
                 else if (sub == (int)CPS_Message.MsgEdit)
                     channels[index] = ch;
                 else
+                {
+                    FollowDeletedChannel(ch, index);
                     channels.RemoveAt(index);
+                }
                 foreach (dynamic f in Editors(typeof(Zone), typeof(Zone_KR), typeof(DigitalEmergency), typeof(DigitalEmergency_KR), typeof(AnalogEmergency), typeof(AnalogEmergency_KR)))
                     f.UpdateChannelList(ch, (sbyte)sub, index);
             }

@@ -161,5 +161,35 @@ namespace GarbeTia.Tests
             Assert.Equal(new[] { "기지" }, zone);
             Assert.Empty(free);
         }
+
+        [Fact]
+        public void ChannelDeletedWhileZoneAndEmergencyAreClosedKeepsTheirChannels()
+        {
+            string[] zone = null;
+            object revert = null;
+            Driver.RunEnglish(() =>
+            {
+                Form channels = Driver.Editor<Channels_New>("Edit", "Channels");
+                foreach (int i in Enumerable.Range(0, 3))
+                    Click(channels, "btAdd");
+                Form zoneForm = Driver.Editor<Zone>("Edit", "Zones");
+                ZoneListControl control = zoneForm.Controls.Find("panel1", true)[0].Controls.OfType<ZoneListControl>().Single();
+                Pick(control.listBox1, "CH 2", "CH 3");
+                control.btAdd.PerformClick();
+                zoneForm.Close();
+                Form emergency = Driver.Editor<AnalogEmergency>("Edit", "Analog Emergency");
+                emergency.Controls.Find("panel1", true)[0].Controls.OfType<AnalogEmergencyControl>().First().RevertChannel.SelectedItem = "CH 3";
+                emergency.Close();
+                Driver.Find<DataGridView>(channels, "dgvChannels").ClearSelection();
+                Driver.Find<DataGridView>(channels, "dgvChannels").Rows[0].Selected = true;
+                Click(channels, "btDelete");
+                zone = Items(Driver.Editor<Zone>("Edit", "Zones").Controls.Find("panel1", true)[0].Controls.OfType<ZoneListControl>().Single().listBox2);
+                revert = Driver.Editor<AnalogEmergency>("Edit", "Analog Emergency").Controls.Find("panel1", true)[0].Controls.OfType<AnalogEmergencyControl>().First().RevertChannel.SelectedItem;
+                return true;
+            });
+
+            Assert.Equal(new[] { "CH 2", "CH 3" }, zone);
+            Assert.Equal("CH 3", revert);
+        }
     }
 }

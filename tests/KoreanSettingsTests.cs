@@ -12,7 +12,7 @@ namespace GarbeTia.Tests
             string alias = null, password = null, dtmf = null;
             decimal id = 0, gpsRx = 0;
             int vox = 0, squelch = 0, mic2 = 0;
-            bool powerSave = false, gpsAutoSend = false;
+            bool powerSave = false, gpsAutoSend = false, agc = true;
             Driver.RunKorean(() =>
             {
                 Form settings = Driver.Editor<GeneralSettings_KR>("일반", "일반 설정");
@@ -26,6 +26,7 @@ namespace GarbeTia.Tests
                 Driver.Find<NumericUpDown>(settings, "DTMF_Code").Value = 4321;
                 Driver.Find<NumericUpDown>(settings, "GPS_RxID").Value = 77;
                 Driver.Find<CheckBox>(settings, "checkBox_GPSAutoSend").Checked = true;
+                Driver.Find<CheckBox>(settings, "ckAGC").Checked = false;
                 settings.Close();
 
                 settings = Driver.Editor<GeneralSettings_KR>("일반", "일반 설정");
@@ -39,6 +40,7 @@ namespace GarbeTia.Tests
                 dtmf = Driver.Find<NumericUpDown>(settings, "DTMF_Code").Value.ToString("0000");
                 gpsRx = Driver.Find<NumericUpDown>(settings, "GPS_RxID").Value;
                 gpsAutoSend = Driver.Find<CheckBox>(settings, "checkBox_GPSAutoSend").Checked;
+                agc = Driver.Find<CheckBox>(settings, "ckAGC").Checked;
                 return true;
             });
 
@@ -52,6 +54,7 @@ namespace GarbeTia.Tests
             Assert.Equal("4321", dtmf);
             Assert.Equal(77, gpsRx);
             Assert.True(gpsAutoSend);
+            Assert.False(agc);
         }
 
         [Fact]
