@@ -94,20 +94,36 @@ namespace GarbeTia
         /// <summary>A contact added (0), edited (1) or deleted (2) at idx; channels keep pointing at the same contacts.</summary>
         public void UpdateContactList(stContactLinkManagerInfo contact, sbyte type, int idx)
         {
-            Renumber(contactNames, Alias(contact.Alias), type, idx, ch => ch.LinkManager & 0x7F, (ch, n) => { ch.LinkManager = (byte)((ch.LinkManager & 0x80) | n); return ch; });
+            MDIGarbeTia.Apply(contactNames, type, idx, Alias(contact.Alias));
+            RenumberContacts(channels, type, idx);
+            Fill();
         }
 
         /// <summary>An RX group list added (0), renamed (1) or deleted (2) at idx.</summary>
         public void UpdateGroupList(stGroupListData groupList, sbyte type, int idx)
         {
-            Renumber(groupNames, Alias(groupList.GroupListAlias), type, idx, ch => ch.GroupList, (ch, n) => { ch.GroupList = (byte)n; return ch; });
+            MDIGarbeTia.Apply(groupNames, type, idx, Alias(groupList.GroupListAlias));
+            RenumberGroupLists(channels, type, idx);
+            Fill();
+        }
+
+        /// <summary>After contact idx is deleted (type 2), the channels keep pointing at the same contacts.</summary>
+        public static void RenumberContacts(List<stChannelData> channels, int type, int idx)
+        {
+            Renumber(channels, type, idx, ch => ch.LinkManager & 0x7F, (ch, n) => { ch.LinkManager = (byte)((ch.LinkManager & 0x80) | n); return ch; });
+        }
+
+        /// <summary>After RX group list idx is deleted (type 2), the channels keep pointing at the same lists.</summary>
+        public static void RenumberGroupLists(List<stChannelData> channels, int type, int idx)
+        {
+            Renumber(channels, type, idx, ch => ch.GroupList, (ch, n) => { ch.GroupList = (byte)n; return ch; });
         }
 
         /// <summary>
-        /// Applies a change of a numbered list to the names and to the channels' 1-based numbers
-        /// into it: a deleted entry's channels get none, later entries move down one.
+        /// Applies a deletion from a numbered list to the channels' 1-based numbers into it: a
+        /// deleted entry's channels get none, later entries move down one.
         /// </summary>
-        public static void Renumber(List<stChannelData> channels, int type, int idx, Func<stChannelData, int> get, Func<stChannelData, int, stChannelData> set)
+        private static void Renumber(List<stChannelData> channels, int type, int idx, Func<stChannelData, int> get, Func<stChannelData, int, stChannelData> set)
         {
             if (type != (int)CPS_Message.MsgDelete)
                 return;
@@ -117,18 +133,6 @@ namespace GarbeTia
                 if (n > idx)
                     channels[i] = set(channels[i], n == idx + 1 ? 0 : n - 1);
             }
-        }
-
-        private void Renumber(List<string> names, string name, sbyte type, int idx, Func<stChannelData, int> get, Func<stChannelData, int, stChannelData> set)
-        {
-            if (type == (int)CPS_Message.MsgCreate)
-                names.Add(name);
-            else if (type == (int)CPS_Message.MsgEdit)
-                names[idx] = name;
-            else
-                names.RemoveAt(idx);
-            Renumber(channels, type, idx, get, set);
-            Fill();
         }
 
         /// <summary>Refreshes the emergency choices after an analog emergency system was enabled or disabled.</summary>

@@ -88,16 +88,8 @@ namespace GarbeTia
                 Open(typeof(RadioInformation), typeof(RadioInformation_KR), 0, f => f.pd_UpLoad_Info((stGeneralInfo)kept[0][0])));
             menuGeneral.DropDownItems.Add(T("Menu", "메뉴"), null, (s, e) =>
                 Open(typeof(GeneralMenu), typeof(GeneralMenu), 4, f => f.pd_UpLoad_Menu((stMenu)kept[4][0], (stMenu2)kept[4][1])));
-            menuGeneral.DropDownItems.Add(T("Buttons", "버튼"), null, (s, e) =>
-            {
-                dynamic f = Open(typeof(GeneralButton), typeof(GeneralButton_KR), -1, null);
-                if (f.MdiParent == null)
-                {
-                    stButton keys = kept.ContainsKey(5) ? (stButton)kept[5][0] : f.pd_DownLoad_Button();
-                    f.pd_UpLoad_ButtonReEntry(keys, new List<string>(messages), quickText);
-                    Show(f);
-                }
-            });
+            menuGeneral.DropDownItems.Add(T("Buttons", "버튼"), null, (s, e) => Open(typeof(GeneralButton), typeof(GeneralButton_KR), f =>
+                f.pd_UpLoad_ButtonReEntry(kept.ContainsKey(5) ? (stButton)kept[5][0] : f.pd_DownLoad_Button(), new List<string>(messages), quickText)));
             menuGeneral.DropDownItems.Add(T("Quick Text", "빠른 문자"), null, (s, e) =>
                 Open(typeof(QuickText), typeof(QuickText_KR), 17, f => f.pd_Upload_PreDefinedMessageReEntry((stPreDefinedMsg)kept[17][0], (stPreDefinedMsg2nd)kept[17][1], quickText)));
             menuGeneral.DropDownItems.Add(T("2/5 Tone", "2/5 톤"), null, (s, e) =>
@@ -105,33 +97,21 @@ namespace GarbeTia
             menuEdit = new ToolStripMenuItem(T("Edit", "편집"));
             menuEdit.DropDownItems.Add(T("Contacts", "연락처"), null, (s, e) =>
                 Open(typeof(ContactList), typeof(ContactList_KR), 13, f => f.pd_UpLoad_ContactListReEntry((stContact)kept[13][0])));
-            menuEdit.DropDownItems.Add(T("RX Group Lists", "수신 그룹 목록"), null, (s, e) =>
+            menuEdit.DropDownItems.Add(T("RX Group Lists", "수신 그룹 목록"), null, (s, e) => Open(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR), f =>
             {
-                dynamic f = Open(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR), -1, null);
-                if (f.MdiParent == null)
-                {
-                    stGroupList lists = kept.ContainsKey(15) ? (stGroupList)kept[15][0] : f.pd_DownLoad_GroupList();
-                    groupLists.Clear();
-                    reloading = true;
-                    f.pd_UpLoad_GroupListReEntry(lists, new List<stContactLinkManagerInfo>(contacts));
-                    reloading = false;
-                    Show(f);
-                }
-            });
+                stGroupList lists = kept.ContainsKey(15) ? (stGroupList)kept[15][0] : f.pd_DownLoad_GroupList();
+                groupLists.Clear();
+                reloading = true;
+                f.pd_UpLoad_GroupListReEntry(lists, new List<stContactLinkManagerInfo>(contacts));
+                reloading = false;
+            }));
             menuEdit.DropDownItems.Add(T("Channels", "채널"), null, (s, e) =>
-            {
-                dynamic f = Open(typeof(Channels_New), typeof(Channels_NewKr), -1, null);
-                if (f.MdiParent == null)
-                {
-                    f.pd_UpLoad_ChannelList(channels, contacts, groupLists);
-                    Show(f);
-                }
-            });
-            menuEdit.DropDownItems.Add(T("Zones", "존"), null, (s, e) => OpenZones());
+                Open(typeof(Channels_New), typeof(Channels_NewKr), f => f.pd_UpLoad_ChannelList(channels, contacts, groupLists)));
+            menuEdit.DropDownItems.Add(T("Zones", "존"), null, (s, e) => Open(typeof(Zone), typeof(Zone_KR), LoadZones));
             menuEdit.DropDownItems.Add(T("Digital Emergency", "디지털 긴급통화"), null, (s, e) =>
-                OpenEmergency(typeof(DigitalEmergency), typeof(DigitalEmergency_KR), (int)THREAD_STATE.RECEIVE_DIGITAL_EMERGENCY_LIST));
+                Open(typeof(DigitalEmergency), typeof(DigitalEmergency_KR), f => LoadEmergency(f, (int)THREAD_STATE.RECEIVE_DIGITAL_EMERGENCY_LIST)));
             menuEdit.DropDownItems.Add(T("Analog Emergency", "아날로그 긴급통화"), null, (s, e) =>
-                OpenEmergency(typeof(AnalogEmergency), typeof(AnalogEmergency_KR), (int)ProtocolID.ePT_WRITE_EMERGENCY_LIST));
+                Open(typeof(AnalogEmergency), typeof(AnalogEmergency_KR), f => LoadEmergency(f, (int)ProtocolID.ePT_WRITE_EMERGENCY_LIST)));
             menuRadio = new ToolStripMenuItem(T("Radio", "무전기"));
             portBox.Items.AddRange(SerialPort.GetPortNames());
             menuRadio.DropDownItems.Add(portBox);
@@ -139,7 +119,7 @@ namespace GarbeTia
             menuRadio.DropDownItems.Add(T("Read", "읽기"), null, (s, e) => ReadRadio());
             menuRadio.DropDownItems.Add(T("Write", "쓰기"), null, (s, e) => WriteRadio());
             menuHelp = new ToolStripMenuItem(T("Help", "도움말"));
-            menuHelp.DropDownItems.Add(T("History", "버전 기록"), null, (s, e) => OpenChild(() => new FormHistory()));
+            menuHelp.DropDownItems.Add(T("History", "버전 기록"), null, (s, e) => Open(typeof(FormHistory), typeof(FormHistory), f => { }));
             menuStrip.Items.AddRange(new ToolStripItem[] { menuFile, menuGeneral, menuEdit, menuRadio, menuHelp });
             MainMenuStrip = menuStrip;
 
@@ -170,19 +150,6 @@ namespace GarbeTia
             return DataDefine.Language == "Korean" ? korean : english;
         }
 
-        /// <summary>Brings an open child of that type to the front, or opens a new one.</summary>
-        protected T OpenChild<T>(Func<T> create) where T : Form
-        {
-            T form = MdiChildren.OfType<T>().FirstOrDefault();
-            if (form == null)
-            {
-                form = create();
-                Show(form);
-            }
-            form.Activate();
-            return form;
-        }
-
         protected void Show(Form form)
         {
             form.MdiParent = this;
@@ -190,52 +157,47 @@ namespace GarbeTia
             form.Activate();
         }
 
-        /// <summary>
-        /// Brings the open editor of this language to the front, or makes a new one for the model
-        /// with its field help joined to the help pane. A new one gets what it handed over under
-        /// the close code, if anything, through load; it is shown unless load is null.
-        /// </summary>
-        protected Form Open(Type english, Type korean, int code, Action<dynamic> load)
+        /// <summary>A new editor of this window's language for the model.</summary>
+        protected dynamic New(Type english, Type korean)
         {
             Type type = this.korean ? korean : english;
-            Form form = MdiChildren.FirstOrDefault(f => f.GetType() == type);
-            if (form != null)
-            {
-                form.Activate();
-                return form;
-            }
-            form = (Form)(type.GetConstructor(new[] { typeof(sbyte) }) != null ? Activator.CreateInstance(type, model) : Activator.CreateInstance(type));
-            FieldInfo help = type.GetField("DataSendEvent");
-            help?.SetValue(form, Delegate.CreateDelegate(help.FieldType, this, nameof(ShowHelp)));
-            if (load != null)
-            {
-                if (kept.ContainsKey(code))
-                    load(form);
-                Show(form);
-            }
-            return form;
+            return type.GetConstructor(new[] { typeof(sbyte) }) != null ? Activator.CreateInstance(type, model) : Activator.CreateInstance(type);
         }
 
         /// <summary>
-        /// Opens the zone editor with the kept zones, priority scan channels and start-up channel
-        /// over the current channels (a new editor's own single zone when none are kept).
+        /// Brings the open editor of this language to the front, or makes a new one with its field
+        /// help joined to the help pane, loads it through load and shows it.
         /// </summary>
-        private void OpenZones()
+        protected void Open(Type english, Type korean, Action<dynamic> load)
         {
-            dynamic f = Open(typeof(Zone), typeof(Zone_KR), -1, null);
-            if (f.MdiParent != null)
-                return;
-            LoadZones(f);
-            Show(f);
+            Form form = MdiChildren.FirstOrDefault(f => f.GetType() == (this.korean ? korean : english));
+            if (form == null)
+            {
+                form = New(english, korean);
+                FieldInfo help = form.GetType().GetField("DataSendEvent");
+                help?.SetValue(form, Delegate.CreateDelegate(help.FieldType, this, nameof(ShowHelp)));
+                load(form);
+                Show(form);
+            }
+            else
+                form.Activate();
         }
 
+        /// <summary>Opens an editor; a new one gets what it handed over under the close code, if anything.</summary>
+        protected void Open(Type english, Type korean, int code, Action<dynamic> load)
+        {
+            Open(english, korean, f => { if (kept.ContainsKey(code)) load(f); });
+        }
+
+        /// <summary>
+        /// Loads the zone editor with the kept zones, priority scan channels and start-up channel
+        /// over the current channels (a new editor's own single zone when none are kept).
+        /// </summary>
         private void LoadZones(dynamic f)
         {
             stZone zones = kept.ContainsKey((int)eMDIMsg.enumMDI_Socket_Zone_DownLoad) ? (stZone)kept[(int)eMDIMsg.enumMDI_Socket_Zone_DownLoad][0] : f.pd_DownLoad_ZoneList();
             stScanList_BackEnd scan = kept.ContainsKey((int)eMDIMsg.enumMDI_Socket_PrioritySacn_DownLoad) ? (stScanList_BackEnd)kept[(int)eMDIMsg.enumMDI_Socket_PrioritySacn_DownLoad][0] : f.pd_DownLoad_PriorityScan();
-            reloading = true;
             f.pd_UpLoad_ZoneListReEntry(zones, new List<stChannelData>(channels), scan);
-            reloading = false;
             Control panel = ((Form)f).Controls.Find("panel1", true)[0];
             if (bootChannel?.Used == 1 && bootChannel.Value.BootZone_idx < panel.Controls.Count)
             {
@@ -246,14 +208,10 @@ namespace GarbeTia
             }
         }
 
-        /// <summary>Opens an emergency editor with its kept systems (a new editor's own when none are kept) over the current channels.</summary>
-        private void OpenEmergency(Type english, Type korean, int code)
+        /// <summary>Loads an emergency editor with its kept systems (a new editor's own when none are kept) over the current channels.</summary>
+        private void LoadEmergency(dynamic f, int code)
         {
-            dynamic f = Open(english, korean, -1, null);
-            if (f.MdiParent != null)
-                return;
             f.pd_UpLoad_EmergencyListReEntry(kept.ContainsKey(code) ? (dynamic)kept[code][0] : f.pd_DownLoad_EmergencyList(), new List<stChannelData>(channels));
-            Show(f);
         }
 
         /// <summary>
@@ -264,7 +222,7 @@ namespace GarbeTia
         private void FollowDeletedChannel(stChannelData ch, int index)
         {
             if (kept.ContainsKey((int)eMDIMsg.enumMDI_Socket_Zone_DownLoad) && !Editors(typeof(Zone), typeof(Zone_KR)).Any())
-                using (dynamic f = Activator.CreateInstance(korean ? typeof(Zone_KR) : typeof(Zone)))
+                using (dynamic f = New(typeof(Zone), typeof(Zone_KR)))
                 {
                     LoadZones(f);
                     f.UpdateChannelList(ch, (sbyte)CPS_Message.MsgDelete, index);
@@ -277,10 +235,9 @@ namespace GarbeTia
             {
                 if (!kept.ContainsKey(editor.Item3) || Editors(editor.Item1, editor.Item2).Any())
                     continue;
-                Type type = korean ? editor.Item2 : editor.Item1;
-                using (dynamic f = type.GetConstructor(new[] { typeof(sbyte) }) != null ? Activator.CreateInstance(type, model) : Activator.CreateInstance(type))
+                using (dynamic f = New(editor.Item1, editor.Item2))
                 {
-                    f.pd_UpLoad_EmergencyListReEntry((dynamic)kept[editor.Item3][0], new List<stChannelData>(channels));
+                    LoadEmergency(f, editor.Item3);
                     f.UpdateChannelList(ch, (sbyte)CPS_Message.MsgDelete, index);
                     kept[editor.Item3] = new object[] { f.pd_DownLoad_EmergencyList(), null };
                 }
@@ -458,14 +415,14 @@ namespace GarbeTia
                     channels.Add((stChannelData)RadioLink.FromBytes(read[ChannelRecord], 2 + i * Marshal.SizeOf(typeof(stChannelData)), typeof(stChannelData)));
             bootChannel = read.ContainsKey(BootRecord) ? (stSelectedChannel?)RadioLink.FromBytes(read[BootRecord], 0, typeof(stSelectedChannel)) : null;
             if (kept.ContainsKey(17))
-                using (dynamic f = Activator.CreateInstance(korean ? typeof(QuickText_KR) : typeof(QuickText), model))
+                using (dynamic f = New(typeof(QuickText), typeof(QuickText_KR)))
                     f.pd_Upload_PreDefinedMessage((stPreDefinedMsg)kept[17][0], (stPreDefinedMsg2nd)kept[17][1]);
             if (kept.ContainsKey(13))
-                using (dynamic f = Activator.CreateInstance(korean ? typeof(ContactList_KR) : typeof(ContactList)))
+                using (dynamic f = New(typeof(ContactList), typeof(ContactList_KR)))
                     f.pd_UpLoad_ContactList((stContact)kept[13][0]);
             KeepCallTypes();
             if (kept.ContainsKey(15))
-                using (dynamic f = Activator.CreateInstance(korean ? typeof(DigitalRXGroupList_KR) : typeof(DigitalRXGroupList)))
+                using (dynamic f = New(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR)))
                     f.pd_UpLoad_GroupListReEntry((stGroupList)kept[15][0], new List<stContactLinkManagerInfo>(contacts));
             Say("Read completed.", "읽기가 완료되었습니다.");
         }
@@ -490,12 +447,7 @@ namespace GarbeTia
             {
                 // A contact added (sub 0), edited (1) or deleted (2) at index.
                 stContactLinkManagerInfo contact = (stContactLinkManagerInfo)data;
-                if (sub == (int)CPS_Message.MsgCreate)
-                    contacts.Add(contact);
-                else if (sub == (int)CPS_Message.MsgEdit)
-                    contacts[index] = contact;
-                else
-                    contacts.RemoveAt(index);
+                Apply(contacts, sub, index, contact);
                 KeepCallTypes();
                 foreach (dynamic f in Editors(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR)))
                     f.UpdateContactList(contact, (sbyte)sub, index);
@@ -503,7 +455,7 @@ namespace GarbeTia
             else if (msg == (int)MSGHEAD.MSG_CONTACT_INFO && cmd == (int)ContactCommand.CONTACT_EN)
             {
                 // Channels keep pointing at the same contacts.
-                Channels_New.Renumber(channels, sub, index, ch => ch.LinkManager & 0x7F, (ch, n) => { ch.LinkManager = (byte)((ch.LinkManager & 0x80) | n); return ch; });
+                Channels_New.RenumberContacts(channels, sub, index);
                 foreach (dynamic f in Editors(typeof(Channels_New), typeof(Channels_NewKr)))
                     f.UpdateContactList((stContactLinkManagerInfo)data, (sbyte)sub, index);
             }
@@ -511,15 +463,10 @@ namespace GarbeTia
             {
                 // An RX group list added, renamed or deleted at index.
                 stGroupListData list = (stGroupListData)data;
-                if (sub == (int)CPS_Message.MsgCreate)
-                    groupLists.Add(list);
-                else if (sub == (int)CPS_Message.MsgEdit)
-                    groupLists[index] = list;
-                else
-                    groupLists.RemoveAt(index);
+                Apply(groupLists, sub, index, list);
                 if (reloading)
                     return;
-                Channels_New.Renumber(channels, sub, index, ch => ch.GroupList, (ch, n) => { ch.GroupList = (byte)n; return ch; });
+                Channels_New.RenumberGroupLists(channels, sub, index);
                 foreach (dynamic f in Editors(typeof(Channels_New), typeof(Channels_NewKr)))
                     f.UpdateGroupList(list, (sbyte)sub, index);
             }
@@ -527,15 +474,9 @@ namespace GarbeTia
             {
                 // A channel added, edited or deleted at index reaches every form that mirrors the channels.
                 stChannelData ch = (stChannelData)data;
-                if (sub == (int)CPS_Message.MsgCreate)
-                    channels.Add(ch);
-                else if (sub == (int)CPS_Message.MsgEdit)
-                    channels[index] = ch;
-                else
-                {
+                if (sub == (int)CPS_Message.MsgDelete)
                     FollowDeletedChannel(ch, index);
-                    channels.RemoveAt(index);
-                }
+                Apply(channels, sub, index, ch);
                 foreach (dynamic f in Editors(typeof(Zone), typeof(Zone_KR), typeof(DigitalEmergency), typeof(DigitalEmergency_KR), typeof(AnalogEmergency), typeof(AnalogEmergency_KR)))
                     f.UpdateChannelList(ch, (sbyte)sub, index);
             }
@@ -546,6 +487,17 @@ namespace GarbeTia
                 foreach (dynamic f in Editors(typeof(GeneralButton), typeof(GeneralButton_KR)))
                     f.UpdateMessageList(new List<string>(messages));
             }
+        }
+
+        /// <summary>An item of a numbered list added (sub 0, at the end), edited (1) or deleted (2) at index.</summary>
+        internal static void Apply<T>(List<T> list, int sub, int index, T item)
+        {
+            if (sub == (int)CPS_Message.MsgCreate)
+                list.Add(item);
+            else if (sub == (int)CPS_Message.MsgEdit)
+                list[index] = item;
+            else
+                list.RemoveAt(index);
         }
 
         protected IEnumerable<Form> Editors(params Type[] types)
