@@ -204,7 +204,13 @@ namespace GarbeTia
                 dynamic zone = panel.Controls[bootChannel.Value.BootZone_idx];
                 int position = bootChannel.Value.Bootch_Low + bootChannel.Value.Bootch_High * 256 + 1;
                 if (position < zone.comboBox2.Items.Count)
+                {
                     zone.comboBox2.SelectedIndex = position;
+                    // As a click on the start-up zone leaves the editor: its node selected, its control in front.
+                    TreeView tree = (TreeView)((Form)f).Controls.Find("treeView1", true)[0];
+                    tree.SelectedNode = tree.Nodes[0].Nodes[bootChannel.Value.BootZone_idx];
+                    zone.BringToFront();
+                }
             }
         }
 

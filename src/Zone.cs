@@ -174,6 +174,7 @@ namespace GarbeTia
                             {
                                 zone.listBox2.Items.RemoveAt(i);
                                 zone.listBox2.Items.Insert(i, alias[0]);
+                                zone.comboBox2.Items[i + 1] = alias[0];
                                 break;
                             }
                         }
@@ -192,8 +193,7 @@ namespace GarbeTia
                         {
                             if (zone.comboBox1.Items[i].ToString()==delete_ch[0])
                             {
-                                zone.comboBox1.Items.RemoveAt(i);
-                                zone.comboBox1.Items.Insert(i, alias[0]);
+                                zone.comboBox1.Items[i] = alias[0];
                                 break;
                             }
 
@@ -237,6 +237,10 @@ namespace GarbeTia
                         {
                             if (zone.listBox3.Items[j].ToString() == alias[0])
                             {
+                                // comboBox1 holds the scan channels after its placeholder, as comboBox2 does.
+                                if (zone.comboBox1.SelectedIndex == j + 1)
+                                    zone.comboBox1.SelectedIndex = 0;
+                                zone.comboBox1.Items.RemoveAt(j + 1);
                                 zone.listBox3.Items.RemoveAt(j);
                                 break;
                             }

@@ -235,6 +235,7 @@ namespace GarbeTia
                             {
                                 zc.listBox2.Items.RemoveAt(i);
                                 zc.listBox2.Items.Insert(i, Str_Alias[0]);
+                                zc.comboBox2.Items[i + 1] = Str_Alias[0];
                                 break;
                             }
                         }
@@ -251,8 +252,7 @@ namespace GarbeTia
                         {
                             if (zc.comboBox1.Items[i].ToString() == Str_AliasBack[0])
                             {
-                                zc.comboBox1.Items.RemoveAt(i);
-                                zc.comboBox1.Items.Insert(i, Str_Alias[0]);
+                                zc.comboBox1.Items[i] = Str_Alias[0];
                                 break;
                             }
                         }
@@ -299,6 +299,10 @@ namespace GarbeTia
                         {
                             if (Zone.listBox3.Items[x].ToString() == Str_Alias[0])
                             {
+                                // comboBox1 holds the scan channels after its placeholder, as comboBox2 does.
+                                if (Zone.comboBox1.SelectedIndex == (x + 1))
+                                    Zone.comboBox1.SelectedIndex = 0;
+                                Zone.comboBox1.Items.RemoveAt(x + 1);
                                 Zone.listBox3.Items.RemoveAt(x);
                                 break;
                             }

@@ -141,6 +141,7 @@ namespace GarbeTia.Tests
         public void ChannelRenamedOrDeletedChangesInOpenZoneEditor()
         {
             string[] zone = null, free = null;
+            object[] priorities = null, picks = null;
             Driver.RunKorean(() =>
             {
                 Form channels = Driver.Editor<Channels_NewKr>("편집", "채널");
@@ -149,17 +150,63 @@ namespace GarbeTia.Tests
                 ZoneListControl control = Driver.Editor<Zone_KR>("편집", "존").Controls.Find("panel1", true)[0].Controls.OfType<ZoneListControl>().Single();
                 Pick(control.listBox1, "CH 1", "CH 2");
                 control.btAdd.PerformClick();
+                Pick(control.listBox2, "CH 1", "CH 2");
+                control.btScanAdd.PerformClick();
+                control.comboBox1.SelectedItem = "CH 1";
+                control.comboBox2.SelectedItem = "CH 1";
                 Set(channels, 0, "ColumnAlias", "기지");
                 Driver.Find<DataGridView>(channels, "dgvChannels").ClearSelection();
                 Driver.Find<DataGridView>(channels, "dgvChannels").Rows[1].Selected = true;
                 Click(channels, "btDelete");
                 zone = Items(control.listBox2);
                 free = Items(control.listBox1);
+                priorities = control.comboBox1.Items.Cast<object>().ToArray();
+                picks = new[] { control.comboBox1.SelectedItem, control.comboBox2.SelectedItem };
                 return true;
             });
 
             Assert.Equal(new[] { "기지" }, zone);
             Assert.Empty(free);
+            Assert.Equal(new[] { "미 설정", "기지" }, priorities);
+            Assert.Equal(new[] { "기지", "기지" }, picks);
+        }
+
+        private static ZoneListControl Shown(Form zone) => (ZoneListControl)zone.Controls.Find("panel1", true)[0].Controls[0];
+
+        [Fact]
+        public void ZoneEditorReopenedWithAStartUpTakesANewOneAndCloses()
+        {
+            string zone = null;
+            object startUp = null;
+            Driver.RunEnglish(() =>
+            {
+                Form channels = Driver.Editor<Channels_New>("Edit", "Channels");
+                Click(channels, "btAdd");
+                Click(channels, "btAdd");
+                Form zoneForm = Driver.Editor<Zone>("Edit", "Zones");
+                TreeView tree = Driver.Find<TreeView>(zoneForm, "treeView1");
+                tree.SelectedNode = tree.Nodes[0];
+                Driver.Answer<AddZone>(d => d.textBox1.Text = "North");
+                Driver.Raise(zoneForm, "addToolStripMenuItem_Click", null, EventArgs.Empty);
+                foreach (ZoneListControl control in zoneForm.Controls.Find("panel1", true)[0].Controls)
+                {
+                    Pick(control.listBox1, "CH 1", "CH 2");
+                    control.btAdd.PerformClick();
+                }
+                Driver.Raise(zoneForm, "TreeView_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(tree.Nodes[0].Nodes[1], MouseButtons.Left, 1, 0, 0));
+                Shown(zoneForm).comboBox2.SelectedItem = "CH 1";
+                zoneForm.Close();
+
+                Shown(Driver.Editor<Zone>("Edit", "Zones")).comboBox2.SelectedItem = "CH 2";
+                Driver.Main.MdiChildren.OfType<Zone>().Single().Close();
+                Assert.Empty(Driver.Main.MdiChildren.OfType<Zone>());
+                zone = Shown(Driver.Editor<Zone>("Edit", "Zones")).textBox1.Text;
+                startUp = Shown(Driver.Main.MdiChildren.OfType<Zone>().Single()).comboBox2.SelectedItem;
+                return true;
+            });
+
+            Assert.Equal("North", zone);
+            Assert.Equal("CH 2", startUp);
         }
 
         [Fact]
