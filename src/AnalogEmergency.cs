@@ -144,6 +144,7 @@ namespace GarbeTia
                 system.TxIntervalDuration.Value = data.TxTimeDuration > 0 && data.TxTimeDuration <= 200 ? data.TxTimeDuration : 1;
                 system.RepeateIntervalTime.Value = data.RepeateIntervalTime >= 10 && data.RepeateIntervalTime <= 200 ? data.RepeateIntervalTime : 10;
             }
+            DataDefine.EmgNum = 0;
         }
     }
 }

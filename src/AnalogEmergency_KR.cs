@@ -478,6 +478,7 @@ namespace GarbeTia
                 
                 panel1.Controls.Add(TempControl);
             }
+            DataDefine.EmgNum = 0;
         }
         
         private void treeView1_MouseEnter(object sender, EventArgs e)

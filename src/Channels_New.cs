@@ -50,6 +50,8 @@ namespace GarbeTia
             grid.CellValueChanged += (s, e) => { if (!loading && e.RowIndex >= 0) Edit(e.RowIndex); };
             grid.CurrentCellDirtyStateChanged += (s, e) => { if (grid.CurrentCell is DataGridViewComboBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             grid.DataError += (s, e) => e.ThrowException = false;
+            // A value picked and not yet committed reaches the main window when the editor closes (and before a Write).
+            FormClosing += (s, e) => grid.EndEdit();
             AddButton("btAdd", korean ? "추가" : "Add", (s, e) => Add(NewChannel(Last())));
             AddButton("btDelete", korean ? "삭제" : "Delete", (s, e) => Delete());
             Controls.Add(grid);
@@ -150,7 +152,7 @@ namespace GarbeTia
         private void Fill()
         {
             loading = true;
-            int current = grid.CurrentCell?.RowIndex ?? -1;
+            int current = grid.CurrentCell?.RowIndex ?? -1, column = grid.CurrentCell?.ColumnIndex ?? 1;
             grid.Rows.Clear();
             for (int i = 0; i < channels.Count; i++)
             {
@@ -170,7 +172,7 @@ namespace GarbeTia
                 Choose(row, "ColumnEmergency", systems, ch.Alarm == 1 ? ch.AlarmIndex : 0);
             }
             if (current >= 0 && current < grid.Rows.Count)
-                grid.CurrentCell = grid.Rows[current].Cells[1];
+                grid.CurrentCell = grid.Rows[current].Cells[column];
             loading = false;
         }
 

@@ -243,7 +243,7 @@ namespace GarbeTia
                 set.DataSendEvent = new DataGetEventHandler2(this.NullPass);
                 set.EmergencyAlias.Text = "DigitalSys " + (i + 1).ToString();
                 // The shared DataDefine.EmgNumD is set to the system being built, and after the
-                // loop it is left at 7.
+                // loop to the first, the one shown.
                 DataDefine.EmgNumD = i;
 
                 if ((upload.DigitalEmergency[i].Enable_n_TxInterrupt & 0x80) == 0x80)
@@ -348,6 +348,7 @@ namespace GarbeTia
 
                 panel1.Controls.Add(set);
             }
+            DataDefine.EmgNumD = 0;
         }
 
         /// <summary>

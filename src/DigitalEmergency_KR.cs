@@ -374,7 +374,8 @@ namespace GarbeTia
                 DigitalEmergencyControl_KR item = new DigitalEmergencyControl_KR();
                 item.DataSendEvent = new DataGetEventHandler2(this.NullPass);
                 item.EmergencyAlias.Text = "디지털 " + (i + 1).ToString();
-                // The shared profile number is set before each control's values are filled in.
+                // The shared profile number is set before each control's values are filled in,
+                // and after the loop to the first, the one shown.
                 DataDefine.EmgNumD = i;
                 if ((upload.DigitalEmergency[i].Enable_n_TxInterrupt & 0b10000000) == 0b10000000)
                 {
@@ -457,6 +458,7 @@ namespace GarbeTia
 
                 this.panel1.Controls.Add(item);
             }
+            DataDefine.EmgNumD = 0;
         }
 
         private void treeView1_MouseEnter(object sender, EventArgs e)

@@ -46,6 +46,9 @@ namespace GarbeTia
             Tuple.Create(16, 11, 0, typeof(stDigitalEmergency)), Tuple.Create(17, 23, 0, typeof(stAnalogEmergency)), Tuple.Create(18, 19, 0, typeof(stTone)),
         };
         private const int ChannelRecord = 19, BootRecord = 20;
+        /// <summary>The emergency editors and the close codes their systems are kept under.</summary>
+        private static readonly Tuple<Type, Type, int>[] Emergencies = { Tuple.Create(typeof(DigitalEmergency), typeof(DigitalEmergency_KR), (int)THREAD_STATE.RECEIVE_DIGITAL_EMERGENCY_LIST),
+            Tuple.Create(typeof(AnalogEmergency), typeof(AnalogEmergency_KR), (int)ProtocolID.ePT_WRITE_EMERGENCY_LIST) };
         protected readonly TextBox helpPane = new TextBox();
         protected readonly bool korean;
         protected readonly sbyte model;
@@ -236,8 +239,7 @@ namespace GarbeTia
                     kept[(int)eMDIMsg.enumMDI_Socket_PrioritySacn_DownLoad] = new object[] { f.pd_DownLoad_PriorityScan(), null };
                     bootChannel = f.pd_DownLoad_Bootinfo();
                 }
-            foreach (var editor in new[] { Tuple.Create(typeof(DigitalEmergency), typeof(DigitalEmergency_KR), (int)THREAD_STATE.RECEIVE_DIGITAL_EMERGENCY_LIST),
-                Tuple.Create(typeof(AnalogEmergency), typeof(AnalogEmergency_KR), (int)ProtocolID.ePT_WRITE_EMERGENCY_LIST) })
+            foreach (var editor in Emergencies)
             {
                 if (!kept.ContainsKey(editor.Item3) || Editors(editor.Item1, editor.Item2).Any())
                     continue;
@@ -372,8 +374,8 @@ namespace GarbeTia
 
         /// <summary>
         /// Reads every record the radio holds. The editors are closed first; each opens again with
-        /// what was read, and the contacts, RX group lists, quick text and messages are rebuilt by
-        /// their editors' own upload messages.
+        /// what was read, and the contacts, RX group lists, quick text and messages (and the
+        /// enabled emergency systems) are rebuilt by their editors' own uploads.
         /// </summary>
         private void ReadRadio()
         {
@@ -427,6 +429,12 @@ namespace GarbeTia
                 using (dynamic f = New(typeof(ContactList), typeof(ContactList_KR)))
                     f.pd_UpLoad_ContactList((stContact)kept[13][0]);
             KeepCallTypes();
+            // The enabled emergency systems, which the channels offer, are set by their editors' own upload.
+            foreach (int[] flags in new[] { DataDefine.EmgFlagD, DataDefine.EmgBackupD, DataDefine.EmgFlag, DataDefine.EmgBackup })
+                Array.Clear(flags, 0, flags.Length);
+            foreach (var editor in Emergencies.Where(e => kept.ContainsKey(e.Item3)))
+                using (dynamic f = New(editor.Item1, editor.Item2))
+                    LoadEmergency(f, editor.Item3);
             if (kept.ContainsKey(15))
                 using (dynamic f = New(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR)))
                     f.pd_UpLoad_GroupListReEntry((stGroupList)kept[15][0], new List<stContactLinkManagerInfo>(contacts));

@@ -26,6 +26,35 @@ namespace GarbeTia.Tests
         }
 
         [Fact]
+        public void TypingGoesToTheCellClickedAfterADropDownPick()
+        {
+            string[] rows = null;
+            DataGridView grid = null;
+            Driver.RunEnglish(() =>
+            {
+                Form channels = Driver.Editor<Channels_New>("Edit", "Channels");
+                Click(channels, "btAdd");
+                Click(channels, "btAdd");
+                grid = Driver.Find<DataGridView>(channels, "dgvChannels");
+                Set(channels, 1, "ColumnColorCode", "3");
+                grid.CurrentCell = grid.Rows[0].Cells["ColumnRx"];
+                return true;
+            }, () =>
+            {
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "433.6";
+                grid.EndEdit();
+                return true;
+            }, () =>
+            {
+                rows = Rows(grid.FindForm());
+                return true;
+            });
+
+            Assert.Equal(new[] { "1|CH 1|Analog|433.60000|422.47500|1", "2|CH 2|Analog|422.47500|422.47500|3" }, rows);
+        }
+
+        [Fact]
         public void ChannelsAreAddedEditedCopiedDeletedAndKept()
         {
             string[] rows = null;

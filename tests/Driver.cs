@@ -30,6 +30,9 @@ namespace GarbeTia.Tests
         public static void RunMain(params Func<bool>[] steps)
         {
             DataDefine.ESC = false;
+            // No emergency system is enabled at a start.
+            foreach (int[] flags in new[] { DataDefine.EmgFlagD, DataDefine.EmgBackupD, DataDefine.EmgFlag, DataDefine.EmgBackup })
+                Array.Clear(flags, 0, flags.Length);
             Messages.Clear();
             Dialog = null;
             int step = 0;

@@ -70,6 +70,27 @@ namespace GarbeTia.Tests
         }
 
         [Fact]
+        public void SystemTickedAsShownIsTheOneOffered()
+        {
+            string[] analog = null, digital = null;
+            Driver.RunEnglish(() =>
+            {
+                Form channels = TwoChannels<Channels_New, ContactList>("Edit", "Contacts", "Channels", "groupCallToolStripMenuItem_Click");
+                Set(channels, 1, "ColumnMode", "Digital");
+                Sys<DigitalEmergencyControl>(Driver.Editor<DigitalEmergency>("Edit", "Digital Emergency"), "DigitalSys 1").checkBox1.Checked = true;
+                Sys<AnalogEmergencyControl>(Driver.Editor<AnalogEmergency>("Edit", "Analog Emergency"), "Analog 1").checkBox1.Checked = true;
+                Driver.Main.MdiChildren.OfType<Channels_New>().Single().Close();
+                DataGridView grid = Driver.Find<DataGridView>(Driver.Editor<Channels_New>("Edit", "Channels"), "dgvChannels");
+                analog = ((DataGridViewComboBoxCell)grid.Rows[0].Cells["ColumnEmergency"]).Items.Cast<string>().ToArray();
+                digital = ((DataGridViewComboBoxCell)grid.Rows[1].Cells["ColumnEmergency"]).Items.Cast<string>().ToArray();
+                return true;
+            });
+
+            Assert.Equal(new[] { "None", "Emergency 1" }, analog);
+            Assert.Equal(new[] { "None", "Emergency 1" }, digital);
+        }
+
+        [Fact]
         public void DigitalRevertRefusesAnalogAndIndividualCallChannels()
         {
             Driver.RunEnglish(() =>

@@ -46,6 +46,15 @@ namespace GarbeTia.Tests
 
     public class RadioTests
     {
+        /// <summary>Picks an item in a drop-down cell of the channel grid and leaves the cell in edit, as a pick does under Mono.</summary>
+        private static void PickInCell(Form channels, int row, string column, string item)
+        {
+            DataGridView grid = Driver.Find<DataGridView>(channels, "dgvChannels");
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            ((ComboBox)grid.EditingControl).SelectedItem = item;
+        }
+
         private static void Connect(string port)
         {
             ToolStripMenuItem radio = Driver.Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Radio" || i.Text == "무전기");
@@ -83,6 +92,8 @@ namespace GarbeTia.Tests
                     Driver.Find<DataGridView>(Driver.Editor<AnalogSelcall>("General", "2/5 Tone"), "dataGridViewTwoTone").Rows[0].Cells["Column1stFreq"].Value = 700.0M;
                     Driver.Find<CheckBox>(Driver.Editor<GeneralMenu>("General", "Menu"), "checkBox_Zone").Checked = false;
                     Connect(radio.Port);
+                    Driver.Editor<DigitalEmergency>("Edit", "Digital Emergency").Controls.Find("panel1", true)[0].Controls.OfType<DigitalEmergencyControl>().First().checkBox1.Checked = true;
+                    PickInCell(channels, 1, "ColumnEmergency", "Emergency 1");
                     Radio("Write");
                     return true;
                 });
@@ -98,7 +109,7 @@ namespace GarbeTia.Tests
                     Radio("Read");
                     contactRows = Driver.Find<ListView>(Driver.Editor<ContactList>("Edit", "Contacts"), "listView1").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[3].Text).ToArray();
                     channelRows = Driver.Find<DataGridView>(Driver.Editor<Channels_New>("Edit", "Channels"), "dgvChannels").Rows.Cast<DataGridViewRow>()
-                        .Select(r => r.Cells["ColumnAlias"].Value + " " + r.Cells["ColumnMode"].Value + " " + r.Cells["ColumnContact"].Value).ToArray();
+                        .Select(r => r.Cells["ColumnAlias"].Value + " " + r.Cells["ColumnMode"].Value + " " + r.Cells["ColumnContact"].Value + " " + r.Cells["ColumnEmergency"].Value).ToArray();
                     members = Driver.Find<ListBox>(Driver.Editor<DigitalRXGroupList>("Edit", "RX Group Lists"), "listBox2").Items.Cast<string>().ToArray();
                     message = Driver.Find<ListView>(Driver.Editor<QuickText>("General", "Quick Text"), "listView1").Items[0].SubItems[1].Text;
                     quickText = Driver.Find<ComboBox>(Driver.Editor<GeneralButton>("General", "Buttons"), "QuickText_Msg").SelectedItem;
@@ -110,7 +121,7 @@ namespace GarbeTia.Tests
 
                 Assert.Equal("Read completed.", Driver.Messages.Last());
                 Assert.Equal(new[] { "Alpha 100" }, contactRows);
-                Assert.Equal(new[] { "CH 1 Analog None", "CH 2 Digital Alpha" }, channelRows);
+                Assert.Equal(new[] { "CH 1 Analog None None", "CH 2 Digital Alpha Emergency 1" }, channelRows);
                 Assert.Equal(new[] { "Alpha" }, members);
                 Assert.Equal("Hello", message);
                 Assert.Equal("Hello", quickText);
