@@ -111,14 +111,14 @@ namespace GarbeTia
         }
     }
 
-    /// <summary>Names an RX group list (12 bytes).</summary>
+    /// <summary>Names an RX group list (12 bytes; 10 in Korean, which the Korean editor keeps).</summary>
     public class AddRxGroupList : InputDialog
     {
         public AddRxGroupList() : this(false)
         {
         }
 
-        protected AddRxGroupList(bool korean) : base(korean ? "추가" : "Add", 12, korean)
+        protected AddRxGroupList(bool korean) : base(korean ? "추가" : "Add", korean ? 10 : 12, korean)
         {
             AddRow(korean ? "이름" : "Name", textBox1);
         }

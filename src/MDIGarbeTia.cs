@@ -33,8 +33,8 @@ namespace GarbeTia
 
         /// <summary>
         /// The records that go to and come from the radio: record code, the close code and the
-        /// hand-over (0 a, 1 b) it is kept under, and its type. The channels (ChannelRecord) and
-        /// the start-up channel (BootRecord) follow them.
+        /// hand-over (0 a, 1 b) it is kept under, and its type. The channels (ChannelRecord), the
+        /// start-up channel (BootRecord) and the microphone AGC (AgcRecord) follow them.
         /// </summary>
         private static readonly Tuple<int, int, int, Type>[] Records =
         {
@@ -45,7 +45,7 @@ namespace GarbeTia
             Tuple.Create(13, 15, 0, typeof(stGroupList)), Tuple.Create(14, 21, 0, typeof(stZone)), Tuple.Create(15, 22, 0, typeof(stScanList_BackEnd)),
             Tuple.Create(16, 11, 0, typeof(stDigitalEmergency)), Tuple.Create(17, 23, 0, typeof(stAnalogEmergency)), Tuple.Create(18, 19, 0, typeof(stTone)),
         };
-        private const int ChannelRecord = 19, BootRecord = 20;
+        private const int ChannelRecord = 19, BootRecord = 20, AgcRecord = 21;
         /// <summary>The emergency editors and the close codes their systems are kept under.</summary>
         private static readonly Tuple<Type, Type, int>[] Emergencies = { Tuple.Create(typeof(DigitalEmergency), typeof(DigitalEmergency_KR), (int)THREAD_STATE.RECEIVE_DIGITAL_EMERGENCY_LIST),
             Tuple.Create(typeof(AnalogEmergency), typeof(AnalogEmergency_KR), (int)ProtocolID.ePT_WRITE_EMERGENCY_LIST) };
@@ -64,7 +64,7 @@ namespace GarbeTia
         protected List<stGroupListData> groupLists = new List<stGroupListData>();
         protected List<stChannelData> channels = new List<stChannelData>();
         protected stSelectedChannel? bootChannel;
-        /// <summary>Set while an editor is loaded, whose messages then only restate what the main window holds.</summary>
+        /// <summary>Set while an editor is loaded with what the main window kept, whose messages then only restate it.</summary>
         private bool reloading;
 
         public MDIGarbeTia(sbyte model, bool defaultStart) : this(model, defaultStart, "English")
@@ -100,14 +100,7 @@ namespace GarbeTia
             menuEdit = new ToolStripMenuItem(T("Edit", "편집"));
             menuEdit.DropDownItems.Add(T("Contacts", "연락처"), null, (s, e) =>
                 Open(typeof(ContactList), typeof(ContactList_KR), 13, f => f.pd_UpLoad_ContactListReEntry((stContact)kept[13][0])));
-            menuEdit.DropDownItems.Add(T("RX Group Lists", "수신 그룹 목록"), null, (s, e) => Open(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR), f =>
-            {
-                stGroupList lists = kept.ContainsKey(15) ? (stGroupList)kept[15][0] : f.pd_DownLoad_GroupList();
-                groupLists.Clear();
-                reloading = true;
-                f.pd_UpLoad_GroupListReEntry(lists, new List<stContactLinkManagerInfo>(contacts));
-                reloading = false;
-            }));
+            menuEdit.DropDownItems.Add(T("RX Group Lists", "수신 그룹 목록"), null, (s, e) => Open(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR), LoadGroupLists));
             menuEdit.DropDownItems.Add(T("Channels", "채널"), null, (s, e) =>
                 Open(typeof(Channels_New), typeof(Channels_NewKr), f => f.pd_UpLoad_ChannelList(channels, contacts, groupLists)));
             menuEdit.DropDownItems.Add(T("Zones", "존"), null, (s, e) => Open(typeof(Zone), typeof(Zone_KR), LoadZones));
@@ -217,6 +210,31 @@ namespace GarbeTia
             }
         }
 
+        /// <summary>Loads the RX group list editor with the kept lists (a new editor's own when none are kept) over the current contacts.</summary>
+        private void LoadGroupLists(dynamic f)
+        {
+            stGroupList lists = kept.ContainsKey(15) ? (stGroupList)kept[15][0] : f.pd_DownLoad_GroupList();
+            groupLists.Clear();
+            reloading = kept.ContainsKey(15);
+            f.pd_UpLoad_GroupListReEntry(lists, new List<stContactLinkManagerInfo>(contacts));
+            reloading = false;
+        }
+
+        /// <summary>
+        /// A contact is deleted while the RX group list editor is closed: the kept lists, whose
+        /// members are contact numbers, go through a hidden editor that hands them over again.
+        /// </summary>
+        private void FollowDeletedContact(stContactLinkManagerInfo contact, int index)
+        {
+            if (kept.ContainsKey(15) && !Editors(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR)).Any())
+                using (dynamic f = New(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR)))
+                {
+                    LoadGroupLists(f);
+                    f.UpdateContactList(contact, (sbyte)CPS_Message.MsgDelete, index);
+                    HandOver(f);
+                }
+        }
+
         /// <summary>Loads an emergency editor with its kept systems (a new editor's own when none are kept) over the current channels.</summary>
         private void LoadEmergency(dynamic f, int code)
         {
@@ -324,11 +342,11 @@ namespace GarbeTia
             }
         }
 
-        /// <summary>Each open editor hands over its data as it does when it closes.</summary>
-        private void HandOver()
+        /// <summary>Each editor hands over its data as it does when it closes.</summary>
+        private static void HandOver(params Form[] editors)
         {
             MethodInfo closing = typeof(Form).GetMethod("OnFormClosing", BindingFlags.NonPublic | BindingFlags.Instance);
-            foreach (Form f in MdiChildren)
+            foreach (Form f in editors)
                 closing.Invoke(f, new object[] { new FormClosingEventArgs(CloseReason.None, false) });
         }
 
@@ -340,7 +358,7 @@ namespace GarbeTia
                 Say("The serial port is not connected.", "시리얼 포트가 연결되지 않았습니다. !!");
                 return;
             }
-            HandOver();
+            HandOver(MdiChildren);
             byte[] table = new byte[2 + channels.Count * Marshal.SizeOf(typeof(stChannelData))];
             table[0] = (byte)channels.Count;
             table[1] = (byte)(channels.Count >> 8);
@@ -351,6 +369,7 @@ namespace GarbeTia
             writes.Add(Tuple.Create(ChannelRecord, table));
             if (bootChannel != null)
                 writes.Add(Tuple.Create(BootRecord, RadioLink.ToBytes(bootChannel.Value)));
+            writes.Add(Tuple.Create(AgcRecord, new[] { DataDefine.MIC_AGC }));
             try
             {
                 foreach (var write in writes)
@@ -362,7 +381,7 @@ namespace GarbeTia
                     }
                 }
             }
-            catch (TimeoutException)
+            catch (Exception ex) when (ex is TimeoutException || ex is System.IO.IOException)
             {
                 Say("The radio does not answer.", "무전기가 응답하지 않습니다.");
                 return;
@@ -387,14 +406,14 @@ namespace GarbeTia
             Dictionary<int, byte[]> read = new Dictionary<int, byte[]>();
             try
             {
-                foreach (int code in Records.Select(r => r.Item1).Concat(new[] { ChannelRecord, BootRecord }))
+                foreach (int code in Records.Select(r => r.Item1).Concat(new[] { ChannelRecord, BootRecord, AgcRecord }))
                 {
                     byte[] data = link.Read(code);
                     if (data != null)
                         read[code] = data;
                 }
             }
-            catch (TimeoutException)
+            catch (Exception ex) when (ex is TimeoutException || ex is System.IO.IOException)
             {
                 Say("The radio does not answer.", "무전기가 응답하지 않습니다.");
                 return;
@@ -422,6 +441,8 @@ namespace GarbeTia
                 for (int i = 0; i < read[ChannelRecord][0] + read[ChannelRecord][1] * 256; i++)
                     channels.Add((stChannelData)RadioLink.FromBytes(read[ChannelRecord], 2 + i * Marshal.SizeOf(typeof(stChannelData)), typeof(stChannelData)));
             bootChannel = read.ContainsKey(BootRecord) ? (stSelectedChannel?)RadioLink.FromBytes(read[BootRecord], 0, typeof(stSelectedChannel)) : null;
+            if (read.ContainsKey(AgcRecord))
+                DataDefine.MIC_AGC = read[AgcRecord][0];
             if (kept.ContainsKey(17))
                 using (dynamic f = New(typeof(QuickText), typeof(QuickText_KR)))
                     f.pd_Upload_PreDefinedMessage((stPreDefinedMsg)kept[17][0], (stPreDefinedMsg2nd)kept[17][1]);
@@ -461,6 +482,8 @@ namespace GarbeTia
             {
                 // A contact added (sub 0), edited (1) or deleted (2) at index.
                 stContactLinkManagerInfo contact = (stContactLinkManagerInfo)data;
+                if (sub == (int)CPS_Message.MsgDelete)
+                    FollowDeletedContact(contact, index);
                 Apply(contacts, sub, index, contact);
                 KeepCallTypes();
                 foreach (dynamic f in Editors(typeof(DigitalRXGroupList), typeof(DigitalRXGroupList_KR)))

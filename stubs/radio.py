@@ -63,7 +63,7 @@ def main(device, memory):
             kind, code, length = struct.unpack("<cBH", head)
             body = read_exactly(fd, length)
             check = read_exactly(fd, 1)[0]
-        except EOFError:
+        except (EOFError, OSError):
             return
         if sum(head + body) & 0xFF != check:
             os.write(fd, NAK)

@@ -122,6 +122,60 @@ namespace GarbeTia.Tests
         }
 
         [Fact]
+        public void ContactDeletedWhileGroupListsAreClosedLeavesTheirMembers()
+        {
+            string[] members = null, free = null;
+            Driver.RunEnglish(() =>
+            {
+                Form contacts = Driver.Editor<ContactList>("Edit", "Contacts");
+                AddGroupCalls(contacts, ("Alpha", 1), ("Baker", 2), ("Gamma", 3));
+                Form lists = Driver.Editor<DigitalRXGroupList>("Edit", "RX Group Lists");
+                ListBox box = Driver.Find<ListBox>(lists, "listBox1");
+                box.SelectedItems.Add("Alpha");
+                box.SelectedItems.Add("Gamma");
+                Driver.Find<Button>(lists, "btAdd").PerformClick();
+                lists.Close();
+                Select(contacts, 1);
+                Menu(contacts, "deleteToolStripMenuItem_Click");
+                lists = Driver.Editor<DigitalRXGroupList>("Edit", "RX Group Lists");
+                members = Items(Driver.Find<ListBox>(lists, "listBox2"));
+                free = Items(Driver.Find<ListBox>(lists, "listBox1"));
+                return true;
+            });
+
+            Assert.Equal(new[] { "Alpha", "Gamma" }, members);
+            Assert.Empty(free);
+        }
+
+        [Fact]
+        public void KoreanGroupListNamedAtItsLimitIsDeletedFromTheChannels()
+        {
+            DataGridView grid = null;
+            string[] offered = null;
+            Driver.RunKorean(() =>
+            {
+                Form channels = Driver.Editor<Channels_NewKr>("편집", "채널");
+                Driver.Find<Button>(channels, "btAdd").PerformClick();
+                grid = Driver.Find<DataGridView>(channels, "dgvChannels");
+                grid.Rows[0].Cells["ColumnMode"].Value = "디지털";
+                Form lists = Driver.Editor<DigitalRXGroupList_KR>("편집", "수신 그룹 목록");
+                TreeView tree = Driver.Find<TreeView>(lists, "treeView1");
+                tree.SelectedNode = tree.Nodes[0];
+                Driver.Answer<AddRxGroupList_KR>(d => d.textBox1.Text = "ABCDEFGHIJKL");
+                Menu(lists, "addToolStripMenuItem_Click");
+                tree.SelectedNode = tree.Nodes[0].Nodes[1];
+                Menu(lists, "deleteToolStripMenuItem_Click");
+                return true;
+            }, () =>
+            {
+                offered = ((DataGridViewComboBoxCell)grid.Rows[0].Cells["ColumnGroupList"]).Items.Cast<string>().ToArray();
+                return true;
+            });
+
+            Assert.Equal(new[] { "미 설정", "목록 1" }, offered);
+        }
+
+        [Fact]
         public void ContactLimitAndDuplicateNamesAreRefused()
         {
             int count = 0;

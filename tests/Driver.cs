@@ -30,7 +30,8 @@ namespace GarbeTia.Tests
         public static void RunMain(params Func<bool>[] steps)
         {
             DataDefine.ESC = false;
-            // No emergency system is enabled at a start.
+            // No emergency system is enabled and AGC is off at a start.
+            DataDefine.MIC_AGC = 0;
             foreach (int[] flags in new[] { DataDefine.EmgFlagD, DataDefine.EmgBackupD, DataDefine.EmgFlag, DataDefine.EmgBackup })
                 Array.Clear(flags, 0, flags.Length);
             Messages.Clear();

@@ -32,6 +32,13 @@ namespace GarbeTia.Tests
                 radio = Process.Start("python3", Path.Combine(stubs, "stubs", "radio.py") + " " + Path.Combine(Folder, "radio") + " " + Path.Combine(Folder, "memory.bin"));
         }
 
+        /// <summary>Ends socat, as a cable pulled out ends the line.</summary>
+        public void Unplug()
+        {
+            socat.Kill();
+            socat.WaitForExit();
+        }
+
         public void Dispose()
         {
             foreach (Process p in new[] { radio, socat }.Where(p => p != null))
@@ -137,25 +144,37 @@ namespace GarbeTia.Tests
             using (Radio radio = new Radio())
             {
                 string alias = null;
+                bool agc = false;
                 Driver.RunKorean(() =>
                 {
-                    Driver.Find<TextBox>(Driver.Editor<GeneralSettings_KR>("일반", "일반 설정"), "textBox1").Text = "현장";
+                    Form settings = Driver.Editor<GeneralSettings_KR>("일반", "일반 설정");
+                    Driver.Find<TextBox>(settings, "textBox1").Text = "현장";
+                    Driver.Find<CheckBox>(settings, "ckAGC").Checked = true;
                     Connect(radio.Port);
-                    Driver.Raise(Driver.Main.MdiChildren.OfType<GeneralSettings_KR>().Single(), "GPSDataReport_Click", null, EventArgs.Empty);
+                    Driver.Raise(settings, "GPSDataReport_Click", null, EventArgs.Empty);
                     Radio("쓰기");
-                    Driver.Main.MdiChildren.OfType<GeneralSettings_KR>().Single().Close();
+                    return true;
+                });
+                Assert.Equal(new[] { radio.Port + "에 연결되었습니다.", "리포트가 전송 되었습니다 !!", "쓰기가 완료되었습니다." }, Driver.Messages);
+
+                Driver.RunKorean(() =>
+                {
+                    Connect(radio.Port);
                     Radio("읽기");
-                    alias = Driver.Find<TextBox>(Driver.Editor<GeneralSettings_KR>("일반", "일반 설정"), "textBox1").Text;
+                    Form settings = Driver.Editor<GeneralSettings_KR>("일반", "일반 설정");
+                    alias = Driver.Find<TextBox>(settings, "textBox1").Text;
+                    agc = Driver.Find<CheckBox>(settings, "ckAGC").Checked;
                     return true;
                 });
 
-                Assert.Equal(new[] { radio.Port + "에 연결되었습니다.", "리포트가 전송 되었습니다 !!", "쓰기가 완료되었습니다.", "읽기가 완료되었습니다." }, Driver.Messages);
+                Assert.Equal("읽기가 완료되었습니다.", Driver.Messages.Last());
                 Assert.Equal("현장", alias);
+                Assert.True(agc);
             }
         }
 
         [Fact]
-        public void ReadFromAnEmptyOrSilentRadioSaysSo()
+        public void ReadFromAnEmptySilentOrUnpluggedRadioSaysSo()
         {
             using (Radio empty = new Radio())
             using (Radio silent = new Radio(silent: true))
@@ -163,15 +182,18 @@ namespace GarbeTia.Tests
                 Driver.RunEnglish(() =>
                 {
                     Radio("Read");
+                    Connect(silent.Port);
+                    Radio("Read");
                     Connect(empty.Port);
                     Radio("Read");
-                    Connect(silent.Port);
+                    empty.Unplug();
+                    Radio("Write");
                     Radio("Read");
                     return true;
                 });
 
-                Assert.Equal(new[] { "The serial port is not connected.", "Connected to " + empty.Port + ".", "The radio holds no data.",
-                    "Connected to " + silent.Port + ".", "The radio does not answer." }, Driver.Messages);
+                Assert.Equal(new[] { "The serial port is not connected.", "Connected to " + silent.Port + ".", "The radio does not answer.",
+                    "Connected to " + empty.Port + ".", "The radio holds no data.", "The radio does not answer.", "The radio does not answer." }, Driver.Messages);
             }
         }
     }
