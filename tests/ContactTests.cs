@@ -25,6 +25,18 @@ namespace GarbeTia.Tests
             }
         }
 
+        /// <summary>Opens the Korean RX group list editor, adds a list through its Add menu and selects the new list.</summary>
+        private static Form AddKoreanList(string name)
+        {
+            Form lists = Driver.Editor<DigitalRXGroupList_KR>("편집", "수신 그룹 목록");
+            TreeView tree = Driver.Find<TreeView>(lists, "treeView1");
+            tree.SelectedNode = tree.Nodes[0];
+            Driver.Answer<AddRxGroupList_KR>(d => d.textBox1.Text = name);
+            Menu(lists, "addToolStripMenuItem_Click");
+            tree.SelectedNode = tree.Nodes[0].Nodes[1];
+            return lists;
+        }
+
         private static void Select(Form contacts, int row)
         {
             ListView list = Driver.Find<ListView>(contacts, "listView1");
@@ -158,13 +170,7 @@ namespace GarbeTia.Tests
                 Driver.Find<Button>(channels, "btAdd").PerformClick();
                 grid = Driver.Find<DataGridView>(channels, "dgvChannels");
                 grid.Rows[0].Cells["ColumnMode"].Value = "디지털";
-                Form lists = Driver.Editor<DigitalRXGroupList_KR>("편집", "수신 그룹 목록");
-                TreeView tree = Driver.Find<TreeView>(lists, "treeView1");
-                tree.SelectedNode = tree.Nodes[0];
-                Driver.Answer<AddRxGroupList_KR>(d => d.textBox1.Text = "ABCDEFGHIJKL");
-                Menu(lists, "addToolStripMenuItem_Click");
-                tree.SelectedNode = tree.Nodes[0].Nodes[1];
-                Menu(lists, "deleteToolStripMenuItem_Click");
+                Menu(AddKoreanList("ABCDEFGHIJKL"), "deleteToolStripMenuItem_Click");
                 return true;
             }, () =>
             {
@@ -208,12 +214,8 @@ namespace GarbeTia.Tests
                 }
                 contacts.Close();
 
-                Form lists = Driver.Editor<DigitalRXGroupList_KR>("편집", "수신 그룹 목록");
+                Form lists = AddKoreanList("작전");
                 TreeView tree = Driver.Find<TreeView>(lists, "treeView1");
-                tree.SelectedNode = tree.Nodes[0];
-                Driver.Answer<AddRxGroupList_KR>(d => d.textBox1.Text = "작전");
-                Menu(lists, "addToolStripMenuItem_Click");
-                tree.SelectedNode = tree.Nodes[0].Nodes[1];
                 Driver.Answer<AddRxGroupList>(d => d.textBox1.Text = "작전2");
                 Menu(lists, "renameToolStripMenuItem_Click");
                 RxGroupListControl first = lists.Controls.Find("panel1", true)[0].Controls.OfType<RxGroupListControl>().First(c => c.textBox1.Text == "목록 1");
