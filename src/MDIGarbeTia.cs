@@ -244,7 +244,8 @@ namespace GarbeTia
         /// <summary>
         /// A channel is deleted while the zone or an emergency editor that keeps data is closed:
         /// the kept data goes through a hidden editor of that kind, so that its channel numbers
-        /// follow the deletion as they do in an open one.
+        /// follow the deletion as they do in an open one, and the editor hands it over as on close
+        /// (the hidden zone editor's start-up channel is taken as well).
         /// </summary>
         private void FollowDeletedChannel(stChannelData ch, int index)
         {
@@ -253,8 +254,7 @@ namespace GarbeTia
                 {
                     LoadZones(f);
                     f.UpdateChannelList(ch, (sbyte)CPS_Message.MsgDelete, index);
-                    kept[(int)eMDIMsg.enumMDI_Socket_Zone_DownLoad] = new object[] { f.pd_DownLoad_ZoneList(), null };
-                    kept[(int)eMDIMsg.enumMDI_Socket_PrioritySacn_DownLoad] = new object[] { f.pd_DownLoad_PriorityScan(), null };
+                    HandOver(f);
                     bootChannel = f.pd_DownLoad_Bootinfo();
                 }
             foreach (var editor in Emergencies)
@@ -265,7 +265,7 @@ namespace GarbeTia
                 {
                     LoadEmergency(f, editor.Item3);
                     f.UpdateChannelList(ch, (sbyte)CPS_Message.MsgDelete, index);
-                    kept[editor.Item3] = new object[] { f.pd_DownLoad_EmergencyList(), null };
+                    HandOver(f);
                 }
             }
         }
