@@ -342,12 +342,19 @@ namespace GarbeTia
             }
         }
 
-        /// <summary>Each editor hands over its data as it does when it closes.</summary>
+        /// <summary>
+        /// Each editor hands over its data as it does when it closes, and goes on showing the page
+        /// in front of its panel1 (the hand-over brings every page to the front in tree order).
+        /// </summary>
         private static void HandOver(params Form[] editors)
         {
             MethodInfo closing = typeof(Form).GetMethod("OnFormClosing", BindingFlags.NonPublic | BindingFlags.Instance);
             foreach (Form f in editors)
+            {
+                Control front = f.Controls.Find("panel1", true).Select(p => p.Controls.Count > 0 ? p.Controls[0] : null).FirstOrDefault();
                 closing.Invoke(f, new object[] { new FormClosingEventArgs(CloseReason.None, false) });
+                front?.BringToFront();
+            }
         }
 
         /// <summary>Writes every record held (from the open editors, else as kept) to the radio.</summary>

@@ -139,6 +139,38 @@ namespace GarbeTia.Tests
         }
 
         [Fact]
+        public void EditorLeftOpenByAWriteTicksThePageItShows()
+        {
+            using (Radio radio = new Radio())
+            {
+                string shown = null;
+                string[] ticked = null, offered = null;
+                Driver.RunEnglish(() =>
+                {
+                    Form channels = Driver.Editor<Channels_New>("Edit", "Channels");
+                    Driver.Find<Button>(channels, "btAdd").PerformClick();
+                    DataGridView grid = Driver.Find<DataGridView>(channels, "dgvChannels");
+                    grid.Rows[0].Cells["ColumnMode"].Value = "Digital";
+                    Form emergency = Driver.Editor<DigitalEmergency>("Edit", "Digital Emergency");
+                    Control panel = emergency.Controls.Find("panel1", true)[0];
+                    ((DigitalEmergencyControl)panel.Controls[0]).checkBox1.Checked = true;
+                    TreeView tree = Driver.Find<TreeView>(emergency, "treeView1");
+                    Driver.Raise(emergency, "TreeView_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(tree.Nodes[0].Nodes[2], MouseButtons.Left, 1, 0, 0));
+                    Connect(radio.Port);
+                    Radio("Write");
+                    DigitalEmergencyControl front = (DigitalEmergencyControl)panel.Controls[0];
+                    front.checkBox1.Checked = !front.checkBox1.Checked;
+                    shown = front.EmergencyAlias.Text;
+                    ticked = panel.Controls.OfType<DigitalEmergencyControl>().Where(c => c.checkBox1.Checked).Select(c => "Emergency " + c.EmergencyAlias.Text.Split(' ')[1]).OrderBy(s => s).ToArray();
+                    offered = ((DataGridViewComboBoxCell)grid.Rows[0].Cells["ColumnEmergency"]).Items.Cast<string>().Skip(1).ToArray();
+                    return true;
+                });
+                Assert.Equal("DigitalSys 3", shown);
+                Assert.Equal(ticked, offered);
+            }
+        }
+
+        [Fact]
         public void KoreanSettingsGoToTheRadioAndGpsReportIsSent()
         {
             using (Radio radio = new Radio())
