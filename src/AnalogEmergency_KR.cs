@@ -422,10 +422,13 @@ namespace GarbeTia
 
                     if((byte)(eChannel_List[j].AreaOtherOptions & 0x40) != 0x40)
                     {
-                        // ch_List skips channels with an empty alias, but eChannel_List does not.
-                        // ch_List[j + 1] therefore lines up with channel j only while no alias
-                        // before it is empty.
-                        TempControl.RevertChannel.Items.Add(ch_List[j + 1]);
+                        // The name is taken from channel j itself, and channels with an empty
+                        // alias are skipped as in ch_List.
+                        var RevertName = csEnc.GetString(eChannel_List[j].ChannelAlias).Split('\0')[0];
+                        if (RevertName.Length > 0)
+                        {
+                            TempControl.RevertChannel.Items.Add(RevertName);
+                        }
                     }
                 }
 
@@ -435,18 +438,18 @@ namespace GarbeTia
                 TempByte[1] = upload.AnalogEmergency[i].RevertChannel_High;
 
                 // The two revert bytes are read back as a little-endian int, with the upper two
-                // bytes zero. A value of 1 selects ch_List[1], the first named channel, because
-                // ch_List[0] is the placeholder.
+                // bytes zero. A value of n selects channel n - 1 of eChannel_List, and 0 selects
+                // the placeholder ch_List[0].
                 Int32 TempInt = BitConverter.ToInt32(TempByte, 0);
 
-                // Any index past the end of ch_List falls back to the placeholder at 0, so a stale
-                // or corrupt value cannot throw.
-                if (ch_List.Count <= TempInt)
+                // Any index past the end of eChannel_List falls back to the placeholder at 0, so a
+                // stale or corrupt value cannot throw.
+                if (eChannel_List.Count < TempInt)
                 {
                     TempInt = (int)0;
                 }
 
-                TempControl.RevertChannel.SelectedItem = ch_List[TempInt];
+                TempControl.RevertChannel.SelectedItem = (TempInt > 0) ? csEnc.GetString(eChannel_List[TempInt - 1].ChannelAlias).Split('\0')[0] : ch_List[0];
 
                 // Each out-of-range value is reset to a default before it is given to its control,
                 // so the assignment stays within the allowed range. The defaults are cycles 0
