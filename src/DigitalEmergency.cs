@@ -301,27 +301,31 @@ namespace GarbeTia
                 for (int j = 0; j < eChannel_List.Count; j++)
                 {
                     // Only channels with bit 0x40 of AreaOtherOptions set are offered as revert
-                    // targets. The item text comes from ListString at j + 1, which assumes the
-                    // 1-based alignment described above.
+                    // targets. The item text is read from the channel's own alias, and empty
+                    // aliases are skipped.
                     if ((eChannel_List[j].AreaOtherOptions & 0x40) == 0x40)
-                        set.RevertChannel.Items.Add(ListString[j + 1]);
+                    {
+                        string revAlias = krEncode.GetString(eChannel_List[j].ChannelAlias).Split('\0')[0];
+                        if (revAlias.Length > 0)
+                            set.RevertChannel.Items.Add(revAlias);
+                    }
                 }
 
                 // This rebuilds the 1-based channel number from the two stored bytes, for example
-                // Low 0x2C and High 0x01 give 300. A value past the end of ListString falls back
-                // to 0, the "Selected" entry.
+                // Low 0x2C and High 0x01 give 300. A value past the end of the channel list falls
+                // back to 0, the "Selected" entry.
                 int temp_rv = BitConverter.ToInt32(new byte[4] {
                     upload.DigitalEmergency[i].RevertChannel_Low,
                     upload.DigitalEmergency[i].RevertChannel_High,
                     0, 0
                 }, 0);
 
-                if (ListString.Count <= temp_rv)
+                if (eChannel_List.Count < temp_rv)
                     temp_rv = 0;
 
                 // If the name is not among this control's items because the channel lacks the 0x40
                 // flag, the combo box keeps no selection.
-                set.RevertChannel.SelectedItem = ListString[temp_rv];
+                set.RevertChannel.SelectedItem = (temp_rv == 0) ? ListString[0] : krEncode.GetString(eChannel_List[temp_rv - 1].ChannelAlias).Split('\0')[0];
 
                 // Out-of-range stored values are reset before they are assigned to the numeric
                 // controls. The ranges are: Cycle 0..30 (default 0), HotMicOnTime 0..100 (default
@@ -427,22 +431,33 @@ namespace GarbeTia
                     mod_set.Reserved2 = ch.Reserved2;
 
                     // The old name is read before eChannel_List[idx] is overwritten and is used to
-                    // find the item to rename. Only the new channel's 0x40 bit is checked.
+                    // find the item to rename or remove. Both the old and new 0x40 bits are checked.
                     string[] ChName = krEncode.GetString(eChannel_List[idx].ChannelAlias).Split('\0');
+                    bool oldRevert = (eChannel_List[idx].AreaOtherOptions & 0x40) == 0x40;
+                    bool newRevert = (ch.AreaOtherOptions & 0x40) == 0x40;
 
-                    if ((ch.AreaOtherOptions & 0x40) == 0x40)
+                    if (oldRevert || newRevert)
                     {
                         for (int i = 0; i < panel1.Controls.Count; i++)
                         {
                             DigitalEmergencyControl set = (DigitalEmergencyControl)panel1.Controls[i];
-                            for (int j = 0; j < set.RevertChannel.Items.Count; j++)
+                            bool renamed = false;
+                            for (int j = 0; oldRevert && j < set.RevertChannel.Items.Count; j++)
                             {
                                 if (set.RevertChannel.Items[j].ToString() == ChName[0])
                                 {
-                                    set.RevertChannel.Items[j] = ChAlias[0];
+                                    if (newRevert)
+                                    {
+                                        set.RevertChannel.Items[j] = ChAlias[0];
+                                        renamed = true;
+                                    }
+                                    else
+                                        set.RevertChannel.Items.RemoveAt(j);
                                     break;
                                 }
                             }
+                            if (newRevert && !renamed && ChAlias[0].Length > 0)
+                                set.RevertChannel.Items.Add(ChAlias[0]);
                         }
                     }
 

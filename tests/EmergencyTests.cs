@@ -93,6 +93,7 @@ namespace GarbeTia.Tests
         [Fact]
         public void DigitalRevertRefusesAnalogAndIndividualCallChannels()
         {
+            string[] analogOut = null, digitalAgain = null;
             Driver.RunEnglish(() =>
             {
                 Form channels = TwoChannels<Channels_New, ContactList>("Edit", "Contacts", "Channels", "privateCallToolStripMenuItem_Click");
@@ -102,13 +103,17 @@ namespace GarbeTia.Tests
                 Form emergency = Driver.Editor<DigitalEmergency>("Edit", "Digital Emergency");
                 Set(channels, 0, "ColumnMode", "Analog");
                 DigitalEmergencyControl system = Sys<DigitalEmergencyControl>(emergency, "DigitalSys 1");
+                analogOut = system.RevertChannel.Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                Set(channels, 0, "ColumnMode", "Digital");
+                digitalAgain = system.RevertChannel.Items.Cast<object>().Select(o => o.ToString()).ToArray();
                 system.checkBox1.Checked = true;
-                system.RevertChannel.SelectedItem = "CH 1";
                 system.RevertChannel.SelectedItem = "CH 2";
                 return true;
             });
 
-            Assert.Equal(new[] { "Can't select analog channel !!", "Emergency function is not available on individual calls." }, Driver.Messages);
+            Assert.Equal(new[] { "Selected", "CH 2" }, analogOut);
+            Assert.Equal(new[] { "Selected", "CH 2", "CH 1" }, digitalAgain);
+            Assert.Equal(new[] { "Emergency function is not available on individual calls." }, Driver.Messages);
         }
 
         [Fact]
