@@ -90,19 +90,36 @@ namespace GarbeTia
                     data1.Reserved2 = ch.Reserved2;
 
                     // The old alias must be read before eChannel_List[idx] is overwritten, because
-                    // it is used to find the combo entry to rename. Only the first matching entry
-                    // in each control is changed.
+                    // it is used to find the combo entry to rename or remove. Only the first matching
+                    // entry in each control is changed.
                     string[] old_ch_Alias = unicode.GetString(this.eChannel_List[idx].ChannelAlias).Split('\0');
-                    if ((ch.AreaOtherOptions & 0x40) == 0x40)
+                    bool old_flag = (this.eChannel_List[idx].AreaOtherOptions & 0x40) == 0x40;
+                    bool new_flag = (ch.AreaOtherOptions & 0x40) == 0x40;
+                    if (old_flag || new_flag)
                     {
                         for (int i = 0; i < this.panel1.Controls.Count; i++)
                         {
                             DigitalEmergencyControl_KR item = (DigitalEmergencyControl_KR)this.panel1.Controls[i];
+                            if (!old_flag)
+                            {
+                                if (ch_Alias[0].Length > 0)
+                                {
+                                    item.RevertChannel.Items.Add(ch_Alias[0]);
+                                }
+                                continue;
+                            }
                             for (int j = 0; j < item.RevertChannel.Items.Count; j++)
                             {
                                 if (item.RevertChannel.Items[j].ToString() == old_ch_Alias[0])
                                 {
-                                    item.RevertChannel.Items[j] = ch_Alias[0];
+                                    if (new_flag)
+                                    {
+                                        item.RevertChannel.Items[j] = ch_Alias[0];
+                                    }
+                                    else
+                                    {
+                                        item.RevertChannel.Items.RemoveAt(j);
+                                    }
                                     break;
                                 }
                             }
@@ -356,8 +373,8 @@ namespace GarbeTia
             this.panel1.Controls.Clear();
             revert_item = new List<string>();
             revert_item.Add("Selected");
-            // revert_item holds the placeholder followed by every channel that has a non-empty
-            // alias. This differs from the combo box, which lists only channels with flag 0x40.
+            // revert_item holds the placeholder followed by the alias of every channel, empty when
+            // the channel has none. This differs from the combo box, which lists only channels with flag 0x40.
             for (int i = 0; i < eChannel_List.Count; i++)
             {
                 // Aliases are decoded with code page 949, and only the text before the first NUL
@@ -366,6 +383,10 @@ namespace GarbeTia
                 if (ch_Alias[0].Length > 0)
                 {
                     revert_item.Add(ch_Alias[0]);
+                }
+                else
+                {
+                    revert_item.Add("");
                 }
             }
 
@@ -408,7 +429,7 @@ namespace GarbeTia
                 item.RevertChannel.Items.Add("Selected");
                 for (int j = 0; j < eChannel_List.Count; j++)
                 {
-                    if ((eChannel_List[j].AreaOtherOptions & 0x40) == 0x40)
+                    if (((eChannel_List[j].AreaOtherOptions & 0x40) == 0x40) && (revert_item[j + 1].Length > 0))
                     {
                         item.RevertChannel.Items.Add(revert_item[j + 1]);
                     }
