@@ -109,8 +109,8 @@ namespace GarbeTia
         {
             // The quick text goes to the main window first, then the key settings. The key
             // settings are built from the current selections by pd_DownLoad_Button. Any key box
-            // left without a selection makes SelectedItem.ToString throw here, while the form is
-            // closing.
+            // left without a selection is set to its first entry by pd_DownLoad_Button before it
+            // is read.
             MDIGarbeTia.MainInstance.ChildMsghandller(this.QuickText_Msg.SelectedItem.ToString(), 1, 8, 0, 0);
             MDIGarbeTia.MainInstance.MDI_ChildFormEvent(this.pd_DownLoad_Button(), null, 5);
         }
@@ -186,8 +186,8 @@ namespace GarbeTia
                     // Items.IndexOf returns -1 when the name produced for a stored value is not in
                     // this model's list. It also returns -1 for the empty string GetHoyKeyName
                     // gives past the end of a dictionary. Setting SelectedIndex to -1 leaves the
-                    // box with no selection, and pd_DownLoad_Button then reads a null
-                    // SelectedItem.
+                    // box with no selection, and pd_DownLoad_Button then selects its first
+                    // entry.
                     P5_Digital_Short.SelectedIndex = P5_Digital_Short.Items.IndexOf(GetHoyKeyName(upload.dP5_Short, 0));
                     P6_Digital_Short.SelectedIndex = P6_Digital_Short.Items.IndexOf(GetHoyKeyName(upload.dP6_Short, 0));
                     P5_Digital_Long.SelectedIndex = P5_Digital_Long.Items.IndexOf(GetHoyKeyName(upload.dP5_Long, 0));
@@ -661,8 +661,10 @@ namespace GarbeTia
             // this by subtracting one.
             download.LongKeyTime = (byte)(LongKeyTimer.SelectedIndex + 1);
 
+            SelectFirstWhereEmpty(groupBox2, groupBox3);
+
             // Each cast to byte keeps the low eight bits. All hotkeyMenu values are at most 40, so
-            // they fit. A null SelectedItem throws before the cast.
+            // they fit. Key boxes without a selection were set to their first entry above.
             download.dP1_Short = (byte)GetHotKeyIndex(P1_Digital_Short.SelectedItem.ToString(),0);
             download.dP2_Short = (byte)GetHotKeyIndex(P2_Digital_Short.SelectedItem.ToString(), 0);
             download.dP3_Short = (byte)GetHotKeyIndex(P3_Digital_Short.SelectedItem.ToString(), 0);
@@ -702,6 +704,17 @@ namespace GarbeTia
             download.aP8_Long = (byte)GetHotKeyIndex(P8_Analog_Long.SelectedItem.ToString(), 1);
             download.aP9_Long = (byte)GetHotKeyIndex(P9_Analog_Long.SelectedItem.ToString(), 1);
             return download;
+        }
+        /// <summary>Sets each key box of the groups that has no selection to its first entry.</summary>
+        internal static void SelectFirstWhereEmpty(params GroupBox[] groups)
+        {
+            foreach (ComboBox box in groups.SelectMany(g => g.Controls.OfType<ComboBox>()))
+            {
+                if (box.SelectedIndex < 0 && box.Items.Count > 0)
+                {
+                    box.SelectedIndex = 0;
+                }
+            }
         }
         private void QuickText_Changed(object sender, EventArgs e)
         {

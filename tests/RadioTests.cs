@@ -92,7 +92,9 @@ namespace GarbeTia.Tests
                     Driver.Find<ListBox>(lists, "listBox1").SelectedItem = "Alpha";
                     Driver.Find<Button>(lists, "btAdd").PerformClick();
                     Driver.TypeMessage(Driver.Editor<QuickText>("General", "Quick Text"), 0, "Hello");
-                    Driver.Find<ComboBox>(Driver.Editor<GeneralButton>("General", "Buttons"), "QuickText_Msg").SelectedItem = "Hello";
+                    Form buttons = Driver.Editor<GeneralButton>("General", "Buttons");
+                    Driver.Find<ComboBox>(buttons, "QuickText_Msg").SelectedItem = "Hello";
+                    Driver.Find<ComboBox>(buttons, "P5_Digital_Short").SelectedIndex = 1;
                     ZoneListControl zone = Driver.Editor<Zone>("Edit", "Zones").Controls.Find("panel1", true)[0].Controls.OfType<ZoneListControl>().Single();
                     zone.listBox1.SelectedItem = "CH 2";
                     zone.btAdd.PerformClick();
@@ -135,6 +137,20 @@ namespace GarbeTia.Tests
                 Assert.Equal(new[] { "CH 2" }, zoneChannels);
                 Assert.Equal(700.0M, tone);
                 Assert.False(zoneMenu);
+
+                // An S model offers fewer button functions: one it lacks comes back as its first.
+                int function = -1;
+                File.WriteAllText(Driver.Ini, "[Section_1]\nLanguage=English\nType=Nomal\n\n[Section_2]\nMode=Normal\nSizeW=1000\nSizeH=800\n");
+                Driver.RunMain(() => Driver.Click<FormStart>("btS100"), () =>
+                {
+                    Connect(radio.Port);
+                    Radio("Read");
+                    Driver.Editor<GeneralButton>("General", "Buttons").Close();
+                    function = Driver.Find<ComboBox>(Driver.Editor<GeneralButton>("General", "Buttons"), "P5_Digital_Short").SelectedIndex;
+                    return true;
+                });
+                Assert.Equal("Read completed.", Driver.Messages.Last());
+                Assert.Equal(0, function);
             }
         }
 
