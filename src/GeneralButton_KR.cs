@@ -636,9 +636,10 @@ namespace GarbeTia
             // always 1 to 5 while an item is selected.
             download.LongKeyTime = Convert.ToByte(LongKeyTimer.SelectedIndex + 1);
             
-            // SelectedItem must be non-null for every combo, or ToString throws. A combo left at
-            // index -1 by an unmatched IndexOf during upload therefore makes this method, and the
-            // form's closing, fail. A name found in no dictionary is written as code 0.
+            // A combo left at index -1 by an unmatched IndexOf during upload is set to its first
+            // entry, so that no SelectedItem is null. A name found in no dictionary is written as
+            // code 0.
+            GeneralButton.SelectFirstWhereEmpty(groupBox2, groupBox3);
             download.dP1_Short = Convert.ToByte(GetHotKeyIndex(P1_Digital_Short.SelectedItem.ToString(), 0));
             download.dP2_Short = Convert.ToByte(GetHotKeyIndex(P2_Digital_Short.SelectedItem.ToString(), 0));
             download.dP3_Short = Convert.ToByte(GetHotKeyIndex(P3_Digital_Short.SelectedItem.ToString(), 0));
@@ -826,8 +827,8 @@ namespace GarbeTia
                 P3_Digital_Long.SelectedIndex = 0;
                 P4_Digital_Long.SelectedIndex = 0;
                 // On models 7 and above, code 3 must be among the kept positions. If a skip list
-                // change removes position 3, IndexOf returns -1, and pd_DownLoad_Button later
-                // throws on the null SelectedItem.
+                // change removes position 3, IndexOf returns -1, and pd_DownLoad_Button later sets
+                // the box to its first entry.
                 P5_Digital_Long.SelectedIndex = P5_Digital_Long.Items.IndexOf(GetHoyKeyName(3, 0));
                 P6_Digital_Long.SelectedIndex = 0;
                 P7_Digital_Long.SelectedIndex = 0;
