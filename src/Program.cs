@@ -122,14 +122,14 @@ namespace GarbeTia
                             if (strType == "Run")
                             {
                                 // Convert.ToSByte throws OverflowException outside -128..127. The
-                                // outer catch then ends the program silently.
+                                // outer catch then shows the error and the program ends.
                                 Form MainFormKr = new MDIGarbeTia_KR(System.Convert.ToSByte(Model), false);
                                 switch (strMode)
                                 {
                                     case "Normal":
                                         // "Normal" needs SizeW and SizeH to be integers. A missing
                                         // or non-numeric value makes int.Parse throw, and the
-                                        // program exits silently through the catch.
+                                        // catch shows the error before the program exits.
                                         System.Drawing.Size siz = new System.Drawing.Size(int.Parse(strwidth), int.Parse(strheight));
                                         MainFormKr.Size = siz;
                                         break;
@@ -185,9 +185,9 @@ namespace GarbeTia
                     }
                     
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else

@@ -42,6 +42,11 @@ namespace GarbeTia.Tests
             Assert.Equal(8, DataDefine.RadioModel);
             Assert.Equal("English", DataDefine.Language);
             Assert.Equal(new System.Drawing.Size(900, 700), size);
+
+            // An INI without a width stops the start with a message, not in silence.
+            File.WriteAllText(Driver.Ini, File.ReadAllText(Driver.Ini).Replace("SizeW=900\n", ""));
+            Driver.RunMain(() => Driver.Click<FormStart>("btS400"));
+            Assert.Equal(new[] { "Input string was not in a correct format." }, Driver.Messages);
         }
 
         [Fact]
