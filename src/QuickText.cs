@@ -16,6 +16,7 @@ namespace GarbeTia
         private bool _cancelEdit = false;
         private ListViewItem curItem;
         private ListViewItem.ListViewSubItem curSbItem;
+        private string _editOrigText = string.Empty;
         ListView listView1;
         private int editRow;
         ColumnHeader columnHeader1;
@@ -361,6 +362,8 @@ namespace GarbeTia
             editRow = row;
 
             curSbItem = curItem.GetSubItemAt(e.X, e.Y);
+            if (curSbItem == null)
+                return;
 
             int col = curItem.SubItems.IndexOf(curSbItem);
 
@@ -373,6 +376,7 @@ namespace GarbeTia
                 return;
             else {
                 textBox1.SetBounds(Left + listView1.Left, curSbItem.Bounds.Top + listView1.Top, Width, curSbItem.Bounds.Height);
+                _editOrigText = curSbItem.Text;
 
                 // For an empty cell, the box is cleared only when the row above has text.
                 // Otherwise the box keeps whatever text it already holds.
@@ -435,6 +439,8 @@ namespace GarbeTia
                     case 8:
                         if (dbytes.Length > 32) {
                             MessageBox.Show("Message input error !!", "CPS", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            curSbItem.Text = _editOrigText;
+                            Msg_List[editRow] = _editOrigText;
                         } else {
                             curSbItem.Text = textBox1.Text;
                             Msg_List[editRow] = textBox1.Text;
@@ -444,6 +450,8 @@ namespace GarbeTia
                     case 2:
                         if (dbytes.Length > 80) {
                             MessageBox.Show("Message input error !!", "CPS", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            curSbItem.Text = _editOrigText;
+                            Msg_List[editRow] = _editOrigText;
                         } else {
                             curSbItem.Text = textBox1.Text;
                             Msg_List[editRow] = textBox1.Text;
@@ -451,6 +459,9 @@ namespace GarbeTia
                         }
                         break;
                 }
+            } else {
+                curSbItem.Text = _editOrigText;
+                Msg_List[editRow] = _editOrigText;
             }
             // Resetting the cancel flag here means an Escape affects only the edit it ended.
             textBox1.Text = "";
@@ -529,6 +540,7 @@ namespace GarbeTia
                         int Width = curSbItem.Bounds.Width;
 
                         textBox1.SetBounds(Left + listView1.Left, curSbItem.Bounds.Top + listView1.Top, Width, curSbItem.Bounds.Height);
+                        _editOrigText = curSbItem.Text;
 
                         if (String.IsNullOrEmpty(curSbItem.Text)) {
                             if (row > 0 && listView1.Items[row - 1].SubItems[1].Text != "")

@@ -80,6 +80,7 @@ namespace GarbeTia.Tests
                 Form quick = Driver.Editor<QuickText>("General", "Quick Text");
                 Driver.TypeMessage(quick, 0, "Hello team");
                 Driver.TypeMessage(quick, 1, "On my way");
+                Driver.TypeMessage(quick, 0, "가나다라마바사아자차카타파하가나다");
                 Form buttons = Driver.Editor<GeneralButton>("General", "Buttons");
                 ComboBox choice = Driver.Find<ComboBox>(buttons, "QuickText_Msg");
                 offered = choice.Items.Cast<object>().Select(o => o.ToString()).ToArray();
@@ -91,6 +92,7 @@ namespace GarbeTia.Tests
                 return true;
             });
 
+            Assert.Equal(new[] { "Message input error !!" }, Driver.Messages);
             Assert.Equal(new[] { "None", "Hello team", "On my way" }, offered);
             Assert.Equal("Hello team", row1);
             Assert.Equal("On my way", chosen);
