@@ -101,19 +101,19 @@ namespace GarbeTia
 	public class AnalogContactInfoType
 	{
 		/// <summary>
-		/// Every member here is static, so all AnalogContactInfoType instances share one call type,
-		/// name and frequency pair; a list of them holds identical values.
+		/// Each AnalogContactInfoType instance holds its own call type, name and frequency pair,
+		/// so a list of them keeps per-contact values.
 		/// </summary>
-		public static byte calltype = new byte();
+		public byte calltype = new byte();
 
 		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 10)]
-		public static byte[] name;
+		public byte[] name;
 
 		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 2)]
-		public static byte[] firstfreq;
+		public byte[] firstfreq;
 
 		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 2)]
-		public static byte[] secondfreq;
+		public byte[] secondfreq;
 	}
 	public class ContactInfoType
 	{
