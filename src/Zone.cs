@@ -725,10 +725,9 @@ namespace GarbeTia
 
                             ZoneList.Add(upload.Zone[j]);
 
-                            // ZoneList[j] is indexed by the loop counter, which only matches the
-                            // list position while no earlier zone slot was skipped for an empty
-                            // alias; otherwise this throws and the outer catch stops the rebuild.
-                            MDIGarbeTia.MainInstance.ChildMsghandller(ZoneList[j], (sbyte)eMDISockMode.enumSocketStatus_Operating, (sbyte)eMDISockOperatingMode.enumTool_Modify_Packet, (sbyte)eMDISockModifyMode.enumModifyMode_Zone_Add_Delete, 0);
+                            // The zone just added is the last entry of ZoneList, whatever zone
+                            // slots were skipped for an empty alias.
+                            MDIGarbeTia.MainInstance.ChildMsghandller(ZoneList[ZoneList.Count - 1], (sbyte)eMDISockMode.enumSocketStatus_Operating, (sbyte)eMDISockOperatingMode.enumTool_Modify_Packet, (sbyte)eMDISockModifyMode.enumModifyMode_Zone_Add_Delete, 0);
 
                             // The priority channel for zone j is a 16-bit little-endian index into
                             // zChannel_List; 0xFFFF in both bytes means no priority channel was
@@ -888,7 +887,7 @@ namespace GarbeTia
 
                         ZoneList.Add(upload.Zone[j]);
 
-                        MDIGarbeTia.MainInstance.ChildMsghandller(ZoneList[j], (sbyte)eMDISockMode.enumSocketStatus_Operating, (sbyte)eMDISockOperatingMode.enumTool_Modify_Packet, (sbyte)eMDISockModifyMode.enumModifyMode_Zone_Add_Delete, 0);
+                        MDIGarbeTia.MainInstance.ChildMsghandller(ZoneList[ZoneList.Count - 1], (sbyte)eMDISockMode.enumSocketStatus_Operating, (sbyte)eMDISockOperatingMode.enumTool_Modify_Packet, (sbyte)eMDISockModifyMode.enumModifyMode_Zone_Add_Delete, 0);
 
                         ZoneListControl zlc = new ZoneListControl();
                         zlc.DataSendEvent = new DataGetEventHandler2(NullPass);
@@ -932,6 +931,7 @@ namespace GarbeTia
                                 int len_tmp = BitConverter.ToInt32(len_conv, 0);
                                 string[] chalias = enc.GetString(zChannel_List[len_tmp].ChannelAlias).Split('\0');
                                 zlc.listBox2.Items.Add(chalias[0]);
+                                zlc.comboBox2.Items.Add(chalias[0]);
                                 if (ch3stbit)
                                 {
                                     zlc.listBox3.Items.Add(chalias[0]);
@@ -939,10 +939,9 @@ namespace GarbeTia
                                 }
                                 if (zonechstbit)
                                 {
-                                    // chkidx has already been advanced, so the selected index is
-                                    // one past this entry's position, matching a combo whose first
-                                    // item is a leading placeholder.
-                                    zlc.comboBox1.SelectedIndex = chkidx; //The comboBox1's index +1.  
+                                    // The marked entry is selected by its alias, since comboBox1
+                                    // holds only this zone's scan channels.
+                                    zlc.comboBox1.SelectedIndex = zlc.comboBox1.Items.IndexOf(chalias[0]);
                                 }
 
                                 cnt_channel++;
