@@ -750,7 +750,7 @@ namespace GarbeTia
                             treeView1.Nodes[0].Expand();
 
                             ZoneList.Add(upload.Zone[i]);
-                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(ZoneList[i], 2, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, 0, 0);
+                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(ZoneList[ZoneList.Count - 1], 2, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, 0, 0);
                            
                             
                             // The priority channel index for zone slot i is rebuilt from Low and
@@ -896,7 +896,7 @@ namespace GarbeTia
                         treeView1.Nodes[0].Expand();
 
                         ZoneList.Add(upload.Zone[i]);
-                        MDIGarbeTia_KR.MainInstance.ChildMsghandller(ZoneList[i], 2, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, 0, 0);
+                        MDIGarbeTia_KR.MainInstance.ChildMsghandller(ZoneList[ZoneList.Count - 1], 2, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, 0, 0);
                        
 
 
@@ -930,8 +930,9 @@ namespace GarbeTia
                                 int a = BitConverter.ToInt32(Zonedata, 0);
                                 string[] Str_Alias = enc.GetString(zChannel_List[a].ChannelAlias).Split('\0');
                                 zone.listBox2.Items.Add(Str_Alias[0]);
+                                zone.comboBox2.Items.Add(Str_Alias[0]);
                                 if (rx) { zone.listBox3.Items.Add(Str_Alias[0]); zone.comboBox1.Items.Add(Str_Alias[0]); }
-                                if (tx) zone.comboBox1.SelectedIndex = idx1;
+                                if (tx) zone.comboBox1.SelectedIndex = zone.comboBox1.Items.IndexOf(Str_Alias[0]);
                                 idx2++;
 
                             } while (idx2 < datalen);
@@ -1166,10 +1167,9 @@ namespace GarbeTia
 
         public void Init_bootCh()
         {
-            ZoneListControl_KR Zone = new ZoneListControl_KR();
-            Zone.DataSendEvent = new DataGetEventHandler2(NullPass);
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < panel1.Controls.Count; i++)
             {
+                ZoneListControl_KR Zone = (ZoneListControl_KR)panel1.Controls[i];
                 Zone.comboBox2.SelectedIndex = 0;
             }
         }
