@@ -15,6 +15,7 @@ namespace GarbeTia
         private stPreDefinedMsg2nd download2nd;
         private List<string> Msg_List;
         private bool _cancelEdit = false;
+        private string _editOrigText = string.Empty;
         private ListViewItem curItem;
         private ListViewItem.ListViewSubItem curSbItem;
         private int editRow;
@@ -449,6 +450,7 @@ namespace GarbeTia
                     // The edit box is placed over the clicked cell. The cell bounds are relative
                     // to the list, so the list's offset is added.
                     this.textBox1.SetBounds(X + listView1.Left, curSbItem.Bounds.Top + listView1.Top, Width, curSbItem.Bounds.Height);
+                    _editOrigText = curSbItem.Text;
                     if (string.IsNullOrEmpty(curSbItem.Text))
                     {
                         if(index > 0 && listView1.Items[index-1].SubItems[1].Text != "")
@@ -519,11 +521,13 @@ namespace GarbeTia
                     case 7:
                     case 8:
 
-                        // Text over the limit is rejected and the row keeps its last value, except
-                        // for edits TextChanged has already written.
+                        // Text over the limit is rejected and the row gets back the text it had
+                        // before the edit, which TextChanged has already overwritten.
                         if (temp.Length > 32)
                         {
                             MessageBox.Show("메시지 입력오류 !!", "CPS", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            curSbItem.Text = _editOrigText;
+                            Msg_List[editRow] = _editOrigText;
                         }
                         else
                         {
@@ -538,6 +542,8 @@ namespace GarbeTia
                         if (temp.Length > 80)
                         {
                             MessageBox.Show("메시지 입력오류 !!", "CPS", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            curSbItem.Text = _editOrigText;
+                            Msg_List[editRow] = _editOrigText;
                         }
                         else
                         {
@@ -549,6 +555,11 @@ namespace GarbeTia
                         break;
                 }
 
+            }
+            else
+            {
+                curSbItem.Text = _editOrigText;
+                Msg_List[editRow] = _editOrigText;
             }
 
             this.textBox1.Text = "";
@@ -639,6 +650,7 @@ namespace GarbeTia
                 int Width = curSbItem.Bounds.Width;
 
                 this.textBox1.SetBounds(X + listView1.Left, curSbItem.Bounds.Top + listView1.Top, Width, curSbItem.Bounds.Height);
+                _editOrigText = curSbItem.Text;
                 if (string.IsNullOrEmpty(curSbItem.Text))
                 {
                     if (index > 0 && listView1.Items[index - 1].SubItems[1].Text != "")

@@ -160,15 +160,17 @@ namespace GarbeTia.Tests
 
         public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 
-        /// <summary>Types a text into a row of a quick-text list, as a click, typing and Enter do.</summary>
-        public static void TypeMessage(Form quickText, int row, string text)
+        /// <summary>Types a text into a row of a quick-text list, as a click, typing and Enter (or another key) do.</summary>
+        public static void TypeMessage(Form quickText, int row, string text, Keys key = Keys.Enter)
         {
             ListView list = Find<ListView>(quickText, "listView1");
             System.Drawing.Rectangle cell = list.Items[row].SubItems[1].Bounds;
             Raise(quickText, "ListView_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 2, 0));
             TextBox box = Find<TextBox>(quickText, "textBox1");
             box.Text = text;
-            Raise(quickText, "text_KeyDown", box, new KeyEventArgs(Keys.Enter));
+            Raise(quickText, "text_KeyDown", box, new KeyEventArgs(key));
+            // The user goes back to the list; under Mono the hidden box is left only then.
+            list.Focus();
         }
 
         /// <summary>Calls a form's own event handler, as the control's event would.</summary>

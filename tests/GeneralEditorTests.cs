@@ -106,6 +106,7 @@ namespace GarbeTia.Tests
             {
                 Form quick = Driver.Editor<QuickText_KR>("일반", "빠른 문자");
                 Driver.TypeMessage(quick, 0, "안녕하세요");
+                Driver.TypeMessage(quick, 0, "취소", Keys.Escape);
                 Driver.Main.ChildMsghandller("미 설정", 1, 8, 0, 0);
                 kept = ((QuickText_KR)quick).pd_Download_PreDefinedMessage();
                 return true;
