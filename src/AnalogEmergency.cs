@@ -75,18 +75,18 @@ namespace GarbeTia
                 Systems.First(c => c.EmergencyAlias.Text == e.Node.Text).BringToFront();
         }
 
-        /// <summary>A channel added (0), edited (1) or deleted (2) at idx: the analog ones are revert choices.</summary>
+        /// <summary>A channel added (0), edited (1) or deleted (2) at idx: the analog ones are revert choices, also after a change of mode.</summary>
         public void UpdateChannelList(stChannelData ch, sbyte type, int idx)
         {
             string old = type == 0 ? null : Alias(eChannel_List[idx]);
             foreach (AnalogEmergencyControl system in Systems)
             {
                 int at = old == null ? -1 : system.RevertChannel.Items.IndexOf(old);
-                if (type == 0 && Analog(ch))
+                if (type != 2 && Analog(ch) && at <= 0)
                     system.RevertChannel.Items.Add(Alias(ch));
-                else if (type == 1 && at > 0)
+                else if (type != 2 && Analog(ch))
                     system.RevertChannel.Items[at] = Alias(ch);
-                else if (type == 2 && at > 0)
+                else if (at > 0)
                     system.RevertChannel.Items.RemoveAt(at);
             }
             if (type == 0)

@@ -106,21 +106,39 @@ namespace GarbeTia
                     TempChannel1.Reserved2 = ch.Reserved2;
 
                     // The old name is read before the list entry is overwritten below. The combo
-                    // item is then found by that old name and renamed in place.
+                    // item is then found by that old name and renamed in place, or removed when
+                    // the channel is no longer analog; a channel that becomes analog is added.
                     var ChannelAlias = csEnc.GetString(eChannel_List[idx].ChannelAlias);
                     var array1 = ChannelAlias.Split('\0');
+                    bool wasAnalog = (byte)(eChannel_List[idx].AreaOtherOptions & 0x40) != 0x40;
+                    bool isAnalog = (byte)(ch.AreaOtherOptions & 0x40) != 0x40;
 
-                    if ((byte)(ch.AreaOtherOptions & 0x40) != 0x40)
+                    if (wasAnalog || isAnalog)
                     {
                         for (int i = 0; i < panel1.Controls.Count; i++)
                         {
                             AnalogEmergencyControl_KR tempControl = (AnalogEmergencyControl_KR)panel1.Controls[i];
 
+                            if (!wasAnalog)
+                            {
+                                if (array[0].Length > 0)
+                                {
+                                    tempControl.RevertChannel.Items.Add(array[0]);
+                                }
+                                continue;
+                            }
                             for (int j = 0; j < tempControl.RevertChannel.Items.Count; j++)
                             {
                                 if (tempControl.RevertChannel.Items[j].ToString() == array1[0])
                                 {
-                                    tempControl.RevertChannel.Items[j] = array[0];
+                                    if (isAnalog)
+                                    {
+                                        tempControl.RevertChannel.Items[j] = array[0];
+                                    }
+                                    else
+                                    {
+                                        tempControl.RevertChannel.Items.RemoveAt(j);
+                                    }
                                     break;
                                 }
                             }

@@ -152,15 +152,16 @@ namespace GarbeTia.Tests
         {
             object revert = null;
             decimal cycles = 0;
+            string[] offered = null;
             Driver.RunEnglish(() =>
             {
                 Form channels = TwoChannels<Channels_New, ContactList>("Edit", "Contacts", "Channels", "groupCallToolStripMenuItem_Click");
                 Form emergency = Driver.Editor<AnalogEmergency>("Edit", "Analog Emergency");
                 Set(channels, 1, "ColumnMode", "Digital");
                 AnalogEmergencyControl system = Sys<AnalogEmergencyControl>(emergency, "Analog 4");
+                offered = system.RevertChannel.Items.Cast<object>().Select(o => o.ToString()).ToArray();
                 DataDefine.EmgNum = 3;
                 system.checkBox1.Checked = true;
-                system.RevertChannel.SelectedItem = "CH 2";
                 system.RevertChannel.SelectedItem = "CH 1";
                 system.VoiceCycles.Value = 9;
                 emergency.Close();
@@ -170,7 +171,7 @@ namespace GarbeTia.Tests
                 return true;
             });
 
-            Assert.Equal(new[] { "Can't select digital channel !!" }, Driver.Messages);
+            Assert.Equal(new[] { "Selected", "CH 1" }, offered);
             Assert.Equal("CH 1", revert);
             Assert.Equal(9, cycles);
         }
