@@ -464,7 +464,7 @@ namespace GarbeTia
                 // stale or corrupt value cannot throw.
                 if (eChannel_List.Count < TempInt)
                 {
-                    TempInt = (int)0;
+                    TempInt = 0;
                 }
 
                 TempControl.RevertChannel.SelectedItem = (TempInt > 0) ? csEnc.GetString(eChannel_List[TempInt - 1].ChannelAlias).Split('\0')[0] : ch_List[0];

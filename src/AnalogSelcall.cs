@@ -185,7 +185,7 @@ namespace GarbeTia
                 download.FiveUserTone[i].TxCode0 = new byte[2];
                 download.FiveUserTone[i].TxCode1 = new byte[2];
 
-                fTmp1 = (double)System.Convert.ToDouble(dataGridViewUserTone.Rows[i].Cells["ColumnFreq"].Value);
+                fTmp1 = System.Convert.ToDouble(dataGridViewUserTone.Rows[i].Cells["ColumnFreq"].Value);
                 // The Tx code holds the frequency in tenths of a hertz, so it must stay below
                 // 65536 to fit in two bytes. The 3000 Hz cell limit gives at most 30000.
                 fTmp1 *= 10;
@@ -226,7 +226,7 @@ namespace GarbeTia
                 download.TwoTone[i].SecondTxCode0 = new byte[2];
                 download.TwoTone[i].SecondTxCode1 = new byte[2];
 
-                fTmp1 = (double)System.Convert.ToDouble(dataGridViewTwoTone.Rows[i].Cells["Column1stFreq"].Value);
+                fTmp1 = System.Convert.ToDouble(dataGridViewTwoTone.Rows[i].Cells["Column1stFreq"].Value);
                 fTmp1 *= 10;
 
                 tmp = System.Math.Cos(3 * pi * fTmp1 * pa / g_pRunData_ReferencFrequency / g_pRunData_tx_dig_audio_scale) * g_pRunData_d1;
@@ -255,7 +255,7 @@ namespace GarbeTia
 
 				download.TwoTone[i].ToneGapTime = System.Convert.ToByte(nTmp);
 
-                fTmp1 = (double)System.Convert.ToDouble(dataGridViewTwoTone.Rows[i].Cells["Column2ndFreq"].Value);
+                fTmp1 = System.Convert.ToDouble(dataGridViewTwoTone.Rows[i].Cells["Column2ndFreq"].Value);
                 fTmp1 *= 10;
 
                 tmp = System.Math.Cos(3 * pi * fTmp1 * pa / g_pRunData_ReferencFrequency / g_pRunData_tx_dig_audio_scale) * g_pRunData_d1;

@@ -312,7 +312,7 @@ namespace GarbeTia
             listLink.Alias = new byte[14];
             listLink.Identifier = new byte[3];
             listLink.Call_IDType = 6;
-            byte[] arry = BitConverter.GetBytes((Int32)16777215);
+            byte[] arry = BitConverter.GetBytes(16777215);
             for (int i = 0; i < 3; i++)
             {
                 // Writing 0xFF directly into all three bytes is the same result as the low three
