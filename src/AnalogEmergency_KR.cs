@@ -394,10 +394,9 @@ namespace GarbeTia
                 var ChannelAlias = csEnc.GetString(eChannel_List[i].ChannelAlias);
                 var array = ChannelAlias.Split('\0');
 
-                if (array[0].Length > 0)
-                {
-                    ch_List.Add(array[0]);
-                }
+                // One entry per channel, empty when it has no alias, so ch_List[j + 1] is
+                // channel j.
+                ch_List.Add(array[0]);
             }
 
             for (int i = 0; i < 8; i++)
@@ -438,15 +437,10 @@ namespace GarbeTia
                 for (int j = 0; j < eChannel_List.Count; j++)
                 {
 
-                    if((byte)(eChannel_List[j].AreaOtherOptions & 0x40) != 0x40)
+                    // Channels with an empty alias are not offered.
+                    if((byte)(eChannel_List[j].AreaOtherOptions & 0x40) != 0x40 && ch_List[j + 1].Length > 0)
                     {
-                        // The name is taken from channel j itself, and channels with an empty
-                        // alias are skipped as in ch_List.
-                        var RevertName = csEnc.GetString(eChannel_List[j].ChannelAlias).Split('\0')[0];
-                        if (RevertName.Length > 0)
-                        {
-                            TempControl.RevertChannel.Items.Add(RevertName);
-                        }
+                        TempControl.RevertChannel.Items.Add(ch_List[j + 1]);
                     }
                 }
 
@@ -456,18 +450,18 @@ namespace GarbeTia
                 TempByte[1] = upload.AnalogEmergency[i].RevertChannel_High;
 
                 // The two revert bytes are read back as a little-endian int, with the upper two
-                // bytes zero. A value of n selects channel n - 1 of eChannel_List, and 0 selects
-                // the placeholder ch_List[0].
+                // bytes zero. A value of n selects ch_List[n], channel n - 1, and 0 selects the
+                // placeholder ch_List[0].
                 Int32 TempInt = BitConverter.ToInt32(TempByte, 0);
 
-                // Any index past the end of eChannel_List falls back to the placeholder at 0, so a
-                // stale or corrupt value cannot throw.
-                if (eChannel_List.Count < TempInt)
+                // Any index past the end of ch_List falls back to the placeholder at 0, so a stale
+                // or corrupt value cannot throw.
+                if (ch_List.Count <= TempInt)
                 {
                     TempInt = 0;
                 }
 
-                TempControl.RevertChannel.SelectedItem = (TempInt > 0) ? csEnc.GetString(eChannel_List[TempInt - 1].ChannelAlias).Split('\0')[0] : ch_List[0];
+                TempControl.RevertChannel.SelectedItem = ch_List[TempInt];
 
                 // Each out-of-range value is reset to a default before it is given to its control,
                 // so the assignment stays within the allowed range. The defaults are cycles 0

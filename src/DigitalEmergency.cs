@@ -224,17 +224,15 @@ namespace GarbeTia
             // call are discarded.
             panel1.Controls.Clear();
 
-            // ListString[0] is "Selected" and holds one name per channel with a non-empty alias.
-            // Channels with empty aliases are skipped, so ListString[k] lines up with channel k
-            // only when every alias is non-empty.
+            // ListString[0] is "Selected" and ListString[k] is the alias of channel k (1-based),
+            // empty when the channel has none.
             List<string> ListString = new List<string>();
             ListString.Add("Selected");
             for (int i = 0; i < eChannel_List.Count; i++)
             {
                 string[] chAlias_Pure = krEncode.GetString(eChannel_List[i].ChannelAlias).Split('\0');
 
-                if (chAlias_Pure[0].Length > 0)
-                    ListString.Add(chAlias_Pure[0]);
+                ListString.Add(chAlias_Pure[0]);
             }
 
             for (int i = 0; i < 8; i++)
@@ -301,31 +299,27 @@ namespace GarbeTia
                 for (int j = 0; j < eChannel_List.Count; j++)
                 {
                     // Only channels with bit 0x40 of AreaOtherOptions set are offered as revert
-                    // targets. The item text is read from the channel's own alias, and empty
-                    // aliases are skipped.
-                    if ((eChannel_List[j].AreaOtherOptions & 0x40) == 0x40)
-                    {
-                        string revAlias = krEncode.GetString(eChannel_List[j].ChannelAlias).Split('\0')[0];
-                        if (revAlias.Length > 0)
-                            set.RevertChannel.Items.Add(revAlias);
-                    }
+                    // targets. The item text comes from ListString at j + 1, and empty aliases are
+                    // skipped.
+                    if ((eChannel_List[j].AreaOtherOptions & 0x40) == 0x40 && ListString[j + 1].Length > 0)
+                        set.RevertChannel.Items.Add(ListString[j + 1]);
                 }
 
                 // This rebuilds the 1-based channel number from the two stored bytes, for example
-                // Low 0x2C and High 0x01 give 300. A value past the end of the channel list falls
-                // back to 0, the "Selected" entry.
+                // Low 0x2C and High 0x01 give 300. A value past the end of ListString falls back
+                // to 0, the "Selected" entry.
                 int temp_rv = BitConverter.ToInt32(new byte[4] {
                     upload.DigitalEmergency[i].RevertChannel_Low,
                     upload.DigitalEmergency[i].RevertChannel_High,
                     0, 0
                 }, 0);
 
-                if (eChannel_List.Count < temp_rv)
+                if (ListString.Count <= temp_rv)
                     temp_rv = 0;
 
                 // If the name is not among this control's items because the channel lacks the 0x40
                 // flag, the combo box keeps no selection.
-                set.RevertChannel.SelectedItem = (temp_rv == 0) ? ListString[0] : krEncode.GetString(eChannel_List[temp_rv - 1].ChannelAlias).Split('\0')[0];
+                set.RevertChannel.SelectedItem = ListString[temp_rv];
 
                 // Out-of-range stored values are reset before they are assigned to the numeric
                 // controls. The ranges are: Cycle 0..30 (default 0), HotMicOnTime 0..100 (default
