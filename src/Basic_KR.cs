@@ -11,7 +11,7 @@ namespace GarbeTia
 
 		private sbyte RadioModel;
 
-		private System.ComponentModel.IContainer components = (System.ComponentModel.IContainer)null;
+		private System.ComponentModel.IContainer components = null;
 
 		private Label label1;
 
@@ -70,7 +70,7 @@ namespace GarbeTia
 		{
 			// Called on every close, so the main window gets the current values whether or not
 			// anything changed. 16 is the code the main window receives for this page.
-			MDIGarbeTia_KR.MainInstance.MDI_ChildFormEvent((object)this.pd_DownLoad_DMRService(), null, 16);
+			MDIGarbeTia_KR.MainInstance.MDI_ChildFormEvent(this.pd_DownLoad_DMRService(), null, 16);
 		}
 
 		public void pd_UpLoad_DMRService(stDMRService upload)
@@ -409,17 +409,17 @@ namespace GarbeTia
 			this.checkBox_CallClew.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.checkBox_CallClew.UseVisualStyleBackColor = true;
 			this.checkBox_CallClew.MouseEnter += new System.EventHandler(checkBox_CallClew_MouseEnter);
-			this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.label4);
-			this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.label3);
-			this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.label2);
-			this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.checkBox_CallClew);
-			this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.label1);
-			this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.checkBox_StatusCheck);
-			this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.comboBox1);
-			this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.checkBox_RadioDisable);
-			this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.checkBox_RadioEnable);
-			this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.comboBox2);
-			this.groupBox1.Controls.Add((System.Windows.Forms.Control)this.checkBox_RemoteMonitor);
+			this.groupBox1.Controls.Add(this.label4);
+			this.groupBox1.Controls.Add(this.label3);
+			this.groupBox1.Controls.Add(this.label2);
+			this.groupBox1.Controls.Add(this.checkBox_CallClew);
+			this.groupBox1.Controls.Add(this.label1);
+			this.groupBox1.Controls.Add(this.checkBox_StatusCheck);
+			this.groupBox1.Controls.Add(this.comboBox1);
+			this.groupBox1.Controls.Add(this.checkBox_RadioDisable);
+			this.groupBox1.Controls.Add(this.checkBox_RadioEnable);
+			this.groupBox1.Controls.Add(this.comboBox2);
+			this.groupBox1.Controls.Add(this.checkBox_RemoteMonitor);
 			this.groupBox1.Font = new System.Drawing.Font("굴림", 10f, System.Drawing.FontStyle.Bold);
 			this.groupBox1.Location = new System.Drawing.Point(12, 12);
 			this.groupBox1.Name = "groupBox1";
@@ -445,7 +445,7 @@ namespace GarbeTia
 			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.AutoScroll = true;
 			base.ClientSize = new System.Drawing.Size(606, 334);
-			base.Controls.Add((System.Windows.Forms.Control)this.groupBox1);
+			base.Controls.Add(this.groupBox1);
 			base.Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
 			base.Name = "Basic_KR";
 			this.Text = "기본 설정";
