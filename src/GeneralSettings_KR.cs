@@ -188,26 +188,26 @@ namespace GarbeTia
         public void pd_UpLoad_Settings(stSetting upload)
         {
             Encoding encoding = Encoding.GetEncoding(949);
-            byte num2 = 0;
+            byte flags = 0;
             try
             {
                 // The alias is stored in code page 949 and padded with NUL bytes; splitting on the
                 // default char '\0' keeps only the text before the first NUL.
-                string[] strArray = encoding.GetString(upload.DMRName).Split(new char[1]);
-                this.textBox1.Text = strArray[0];
+                string[] alias = encoding.GetString(upload.DMRName).Split(new char[1]);
+                this.textBox1.Text = alias[0];
                 // Byte 3 is forced to zero so the little-endian ID reads back as a 24-bit value;
                 // the range check then only caps values above 16776415, the SetIdentifier maximum.
-                int num3 = BitConverter.ToInt32(new byte[] { upload.RadioNumber[0], upload.RadioNumber[1], upload.RadioNumber[2], 0 }, 0);
-                if (num3 < 0 || num3 > 16776415)
+                int radioNumber = BitConverter.ToInt32(new byte[] { upload.RadioNumber[0], upload.RadioNumber[1], upload.RadioNumber[2], 0 }, 0);
+                if (radioNumber < 0 || radioNumber > 16776415)
                 {
-                    num3 = 16776415;
+                    radioNumber = 16776415;
                 }
-                this.SetIdentifier.Value = (decimal) num3;
+                this.SetIdentifier.Value = radioNumber;
                 // RadioBaseSetOption packs seven flags: 0x80 password, 0x40 blackout, 0x20 VOX,
                 // 0x10 language, 8 backlight, 4 key lock, 2 GPS. pd_DownLoad_Settings writes the
                 // same bits back.
-                num2 = (byte) (upload.RadioBaseSetOption & 0x80);
-                if (num2 == 0x80)
+                flags = (byte) (upload.RadioBaseSetOption & 0x80);
+                if (flags == 0x80)
                 {
                     this.checkBox_PW.Checked = true;
                 }
@@ -215,8 +215,8 @@ namespace GarbeTia
                 {
                     this.checkBox_PW.Checked = false;
                 }
-                num2 = (byte) (upload.RadioBaseSetOption & 0x40);
-                if (num2 == 0x40)
+                flags = (byte) (upload.RadioBaseSetOption & 0x40);
+                if (flags == 0x40)
                 {
                     this.checkBox_BL.Checked = true;
                 }
@@ -224,8 +224,8 @@ namespace GarbeTia
                 {
                     this.checkBox_BL.Checked = false;
                 }
-                num2 = (byte) (upload.RadioBaseSetOption & 0x20);
-                if (num2 == 0x20)
+                flags = (byte) (upload.RadioBaseSetOption & 0x20);
+                if (flags == 0x20)
                 {
                     this.checkBox_VOX.Checked = true;
                 }
@@ -233,8 +233,8 @@ namespace GarbeTia
                 {
                     this.checkBox_VOX.Checked = false;
                 }
-                num2 = (byte) (upload.RadioBaseSetOption & 0x10);
-                if (num2 == 0x10)
+                flags = (byte) (upload.RadioBaseSetOption & 0x10);
+                if (flags == 0x10)
                 {
                     this.comboBox1.SelectedIndex = 1;
                 }
@@ -242,8 +242,8 @@ namespace GarbeTia
                 {
                     this.comboBox1.SelectedIndex = 0;
                 }
-                num2 = (byte) (upload.RadioBaseSetOption & 8);
-                if (num2 == 8)
+                flags = (byte) (upload.RadioBaseSetOption & 8);
+                if (flags == 8)
                 {
                     this.checkBox_LED.Checked = true;
                 }
@@ -251,8 +251,8 @@ namespace GarbeTia
                 {
                     this.checkBox_LED.Checked = false;
                 }
-                num2 = (byte) (upload.RadioBaseSetOption & 4);
-                if (num2 == 4)
+                flags = (byte) (upload.RadioBaseSetOption & 4);
+                if (flags == 4)
                 {
                     this.checkBox_KL.Checked = true;
                 }
@@ -260,8 +260,8 @@ namespace GarbeTia
                 {
                     this.checkBox_KL.Checked = false;
                 }
-                num2 = (byte) (upload.RadioBaseSetOption & 2);
-                if (num2 == 2)
+                flags = (byte) (upload.RadioBaseSetOption & 2);
+                if (flags == 2)
                 {
                     this.checkBox_GPS.Checked = true;
                 }
@@ -271,8 +271,8 @@ namespace GarbeTia
                 }
                 // PowerSaveMode packs several fields: bit 1 lone worker, bit 0 DMR DTMF, bit 2
                 // power save, bits 3-4 the power-save ratio index, bit 5 PC password enable.
-                num2 = (byte) (upload.PowerSaveMode & 2);
-                if (num2 == 2)
+                flags = (byte) (upload.PowerSaveMode & 2);
+                if (flags == 2)
                 {
                     this.checkBox_LW.Checked = true;
                     this.nudLonWorkTime.Enabled = true;
@@ -282,8 +282,8 @@ namespace GarbeTia
                     this.checkBox_LW.Checked = false;
                     this.nudLonWorkTime.Enabled = false;
                 }
-                num2 = (byte) (upload.PowerSaveMode & 1);
-                if (num2 == 1)
+                flags = (byte) (upload.PowerSaveMode & 1);
+                if (flags == 1)
                 {
                     this.checkBox_DTMF.Checked = true;
                 }
@@ -291,8 +291,8 @@ namespace GarbeTia
                 {
                     this.checkBox_DTMF.Checked = false;
                 }
-                num2 = (byte) (upload.PowerSaveMode & 4);
-                if (num2 == 4)
+                flags = (byte) (upload.PowerSaveMode & 4);
+                if (flags == 4)
                 {
                     this.checkBox_PS.Checked = true;
                 }
@@ -301,8 +301,8 @@ namespace GarbeTia
                     this.checkBox_PS.Checked = false;
                 }
                 // Bits 3-4 give 0..3, which matches the four ratio entries "1:1" to "1:8".
-                num2 = (byte) ((upload.PowerSaveMode & 24) >> 3);
-                this.comboBox2.SelectedIndex = num2;
+                flags = (byte) ((upload.PowerSaveMode & 24) >> 3);
+                this.comboBox2.SelectedIndex = flags;
                 if (upload.SquelchLevel < 0 || upload.SquelchLevel > 2)
                 {
                     upload.SquelchLevel = 1;
@@ -347,8 +347,8 @@ namespace GarbeTia
                 // Stored VOX 0 passes the range check and gives index -1, which clears the
                 // selection instead of throwing.
                 this.comboBox5.SelectedIndex = upload.VOX - 1;
-                num2 = (byte) (upload.PowerSaveMode & 0x20);
-                if (num2 == 0x20)
+                flags = (byte) (upload.PowerSaveMode & 0x20);
+                if (flags == 0x20)
                 {
                     this.checkBox_EnablePW.Checked = true;
                     this.textBox_PCPassword.Enabled = true;
@@ -781,8 +781,7 @@ namespace GarbeTia
             this.download_GPS.GPS_RxID[1] = buffer2[1];
             // The delay is stored in 10 ms units. 2500 ms is 250, which is the largest value that
             // fits in a byte.
-            decimal num = this.GPS_TxDelay.Value / 10M;
-            this.download_GPS.GPS_TxDelayTime = (byte) num;
+            this.download_GPS.GPS_TxDelayTime = (byte) (this.GPS_TxDelay.Value / 10M);
             // The transmit count is sent one-based: index 0 means one transmission.
             this.download_GPS.GPS_TxDataCount = (byte) (this.GPS_TxCount.SelectedIndex + 1);
             if (this.GPS_ANI.Checked)
@@ -807,24 +806,23 @@ namespace GarbeTia
 
         public void pd_UpLoad_Settings_GPS(stSetting_GPS upload)
         {
-            byte num;
+            byte flags;
             try
             {
                 // This reverses the BCD packing. The bytes are printed as hex digits and read back
                 // as decimal. A non-BCD byte such as 0xAB fails decimal.Parse and triggers the
                 // fallback IDs.
-                string str = string.Empty;
-                str = str + string.Format("{0:x2}", upload.GPS_TxID[0]);
-                str = str + string.Format("{0:x2}", upload.GPS_TxID[1]);
-                string str2 = string.Empty;
-                str2 = str2 + string.Format("{0:x2}", upload.GPS_RxID[0]);
-                str2 = str2 + string.Format("{0:x2}", upload.GPS_RxID[1]);
-                this.GPS_TxID.Value = decimal.Parse(str);
-                this.GPS_RxID.Value = decimal.Parse(str2);
+                string txId = string.Empty;
+                txId = txId + string.Format("{0:x2}", upload.GPS_TxID[0]);
+                txId = txId + string.Format("{0:x2}", upload.GPS_TxID[1]);
+                string rxId = string.Empty;
+                rxId = rxId + string.Format("{0:x2}", upload.GPS_RxID[0]);
+                rxId = rxId + string.Format("{0:x2}", upload.GPS_RxID[1]);
+                this.GPS_TxID.Value = decimal.Parse(txId);
+                this.GPS_RxID.Value = decimal.Parse(rxId);
                 // The stored delay is in 10 ms units. A byte above 250 multiplies past the 2500 ms
                 // maximum, throws, and resets the delay to 0.
-                decimal d = ((decimal) upload.GPS_TxDelayTime) * 10M;
-                this.GPS_TxDelay.Value = d;
+                this.GPS_TxDelay.Value = upload.GPS_TxDelayTime * 10M;
             }
             catch
             {
@@ -858,8 +856,8 @@ namespace GarbeTia
                 upload.GPS_TxAutoSendTime = 6;
             }
             this.GPS_AutoSend.SelectedIndex = upload.GPS_TxAutoSendTime;
-            num = (byte) (upload.GPS_Settings & 1);
-            if (num == 1)
+            flags = (byte) (upload.GPS_Settings & 1);
+            if (flags == 1)
             {
                 this.checkBox_GPSAutoSend.Checked = true;
             }
@@ -867,8 +865,8 @@ namespace GarbeTia
             {
                 this.checkBox_GPSAutoSend.Checked = false;
             }
-            num = (byte) (upload.GPS_Settings & 2);
-            if (num == 2)
+            flags = (byte) (upload.GPS_Settings & 2);
+            if (flags == 2)
             {
                 this.checkBox_GPSChecksum.Checked = true;
             }
@@ -876,8 +874,8 @@ namespace GarbeTia
             {
                 this.checkBox_GPSChecksum.Checked = false;
             }
-            num = (byte) (upload.GPS_Settings & 8);
-            if (num == 8)
+            flags = (byte) (upload.GPS_Settings & 8);
+            if (flags == 8)
             {
                 this.checkBox_GPSRelay.Checked = true;
             }
@@ -887,8 +885,8 @@ namespace GarbeTia
             }
             // ANI shows as checked only when bits 4-5 equal exactly 0x20. The write side sets only
             // 0x20.
-            num = (byte) (upload.GPS_Settings & 0x30);
-            switch (num)
+            flags = (byte) (upload.GPS_Settings & 0x30);
+            switch (flags)
             {
                 case 0:
                     this.GPS_ANI.Checked = false;
@@ -903,23 +901,23 @@ namespace GarbeTia
 
         public void pd_UpLoad_DTMF(stDTMF upload)
         {
-            string str = string.Empty;
+            string code = string.Empty;
             try
             {
                 // The transmit code is read only when exactly four ASCII digits are stored.
                 // Otherwise it shows "1234".
                 if (upload.TxLen == 4)
                 {
-                    str = str + Convert.ToChar(upload.TxDigit[0]).ToString();
-                    str = str + Convert.ToChar(upload.TxDigit[1]).ToString();
-                    str = str + Convert.ToChar(upload.TxDigit[2]).ToString();
-                    str = str + Convert.ToChar(upload.TxDigit[3]).ToString();
+                    code = code + Convert.ToChar(upload.TxDigit[0]).ToString();
+                    code = code + Convert.ToChar(upload.TxDigit[1]).ToString();
+                    code = code + Convert.ToChar(upload.TxDigit[2]).ToString();
+                    code = code + Convert.ToChar(upload.TxDigit[3]).ToString();
                 }
                 else
                 {
-                    str = "1234";
+                    code = "1234";
                 }
-                this.DTMF_Code.Value = decimal.Parse(str);
+                this.DTMF_Code.Value = decimal.Parse(code);
                 // Mark and space times are in 10 ms units. Zero or values above 50 fall back to 6
                 // and 4, which are 60 ms and 40 ms.
                 if ((upload.MarkTime <= 0) || (upload.MarkTime > 50))
@@ -962,18 +960,18 @@ namespace GarbeTia
                     case 2:
                     {
                         string tempGridCode = string.Empty;
-                        StringBuilder builder = new StringBuilder(8);
-                        StringBuilder builder2 = new StringBuilder(10);
+                        StringBuilder gridCode = new StringBuilder(8);
+                        StringBuilder gridTable = new StringBuilder(10);
                         foreach (byte num in upload.ArbitraryGridCode)
                         {
-                            builder.AppendFormat("{0:x2}", num);
+                            gridCode.AppendFormat("{0:x2}", num);
                         }
-                        foreach (byte num2 in upload.ArbitraryGridTable)
+                        foreach (byte num in upload.ArbitraryGridTable)
                         {
-                            builder2.AppendFormat("{0:x2}", num2);
+                            gridTable.AppendFormat("{0:x2}", num);
                         }
-                        this.ArbitraryGridCode.Text = builder.ToString().ToUpper();
-                        this.ArbitraryGridTable.Text = builder2.ToString().ToUpper();
+                        this.ArbitraryGridCode.Text = gridCode.ToString().ToUpper();
+                        this.ArbitraryGridTable.Text = gridTable.ToString().ToUpper();
                         this.ArbitraryGridKey.Text = Encoding.Default.GetString(upload.ArbitraryGridKey);
                         return;
                     }
@@ -1023,10 +1021,8 @@ namespace GarbeTia
             this.download_dtmf.TxDigit[3] = bytes[3];
             // Millisecond values are divided by 10 into device units. For example, 60 ms mark
             // becomes 6.
-            decimal num = this.DTMF_MarkTime.Value / 10M;
-            this.download_dtmf.MarkTime = (byte) num;
-            decimal num2 = this.DTMF_SpaceTime.Value / 10M;
-            this.download_dtmf.SpaceTime = (byte) num2;
+            this.download_dtmf.MarkTime = (byte) (this.DTMF_MarkTime.Value / 10M);
+            this.download_dtmf.SpaceTime = (byte) (this.DTMF_SpaceTime.Value / 10M);
             this.download_dtmf.TxLeadTail = (byte) this.DTMF_TxLeadOrTail.SelectedIndex;
             this.download_dtmf.TxLeadDelay = (byte) (this.DTMF_TxLeadDelayTime.Value / 10M);
             this.download_dtmf.ArbitraryGridCode = new byte[4];
