@@ -103,20 +103,20 @@ namespace GarbeTia
 				{
 					for (int i = 0; i < this.panel1.Controls.Count; i++)
 					{
-						RxGroupListControl_KR str1 = (RxGroupListControl_KR)this.panel1.Controls[i];
-						for (int j = 0; j < str1.listBox1.Items.Count; j++)
+						RxGroupListControl_KR control = (RxGroupListControl_KR)this.panel1.Controls[i];
+						for (int j = 0; j < control.listBox1.Items.Count; j++)
 						{
-							if (str1.listBox1.Items[j].ToString() == tmp[0])
+							if (control.listBox1.Items[j].ToString() == tmp[0])
 							{
-								str1.listBox1.Items.RemoveAt(j);
+								control.listBox1.Items.RemoveAt(j);
 								break;
 							}
 						}
-						for (int j1 = 0; j1 < str1.listBox2.Items.Count; j1++)
+						for (int j1 = 0; j1 < control.listBox2.Items.Count; j1++)
 						{
-							if (str1.listBox2.Items[j1].ToString() == tmp[0])
+							if (control.listBox2.Items[j1].ToString() == tmp[0])
 							{
-								str1.listBox2.Items.RemoveAt(j1);
+								control.listBox2.Items.RemoveAt(j1);
 								break;
 							}
 						}
