@@ -141,8 +141,8 @@ namespace GarbeTia
                 // The main window is told about the new entry twice with the same arguments apart
                 // from the second one. Both calls pass 0 and 0 as the last two arguments, the
                 // pattern used for additions.
-                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 3, 0, 0);
-                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 6, 0, 0);
+                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
             }
         }
 
@@ -206,8 +206,8 @@ namespace GarbeTia
                 }
                 ContactLinkedInfo.Add(listLink);
 
-                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 3, 0, 0);
-                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 6, 0, 0);
+                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
             }
         }
 
@@ -270,8 +270,8 @@ namespace GarbeTia
                 }
                 ContactLinkedInfo.Add(listLink);
 
-                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 3, 0, 0);
-                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 6, 0, 0);
+                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
             }
         }
 
@@ -326,8 +326,8 @@ namespace GarbeTia
                 listLink.Alias[Hookcnt++] = ss;
             }
             ContactLinkedInfo.Add(listLink);
-            MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 3, 0, 0);
-            MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 6, 0, 0);
+            MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+            MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
         }
 
         /// <summary>
@@ -476,8 +476,8 @@ namespace GarbeTia
                             if (s == tempname[0])
                             {
                                 ContactLinkedInfo[ii] = listLink;
-                                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 3, 1, ii);
-                                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 6, 1, ii);
+                                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgEdit, ii);
+                                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgEdit, ii);
                             }
                         }
                     }
@@ -554,8 +554,8 @@ namespace GarbeTia
                             // RemoveAt while that index is still valid.
                             if(Compare(ContactLinkedInfo[ii].Alias,name2))
                             {
-                                MDIGarbeTia.MainInstance.ChildMsghandller(ContactLinkedInfo[ii], 7, 3, 2, ii);
-                                MDIGarbeTia.MainInstance.ChildMsghandller(ContactLinkedInfo[ii], 7, 6, 2, ii);
+                                MDIGarbeTia.MainInstance.ChildMsghandller(ContactLinkedInfo[ii], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgDelete, ii);
+                                MDIGarbeTia.MainInstance.ChildMsghandller(ContactLinkedInfo[ii], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgDelete, ii);
                                 ContactLinkedInfo.RemoveAt(ii);
                                 break;
                             }
@@ -654,7 +654,7 @@ namespace GarbeTia
 
                         // Each restored entry is announced only with the first handler call here,
                         // while the add paths make two calls.
-                        MDIGarbeTia.MainInstance.ChildMsghandller(upload.LinkManager[i], 7, 3, 0, 0);
+                        MDIGarbeTia.MainInstance.ChildMsghandller(upload.LinkManager[i], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
                     }
                 }
             }
@@ -992,7 +992,7 @@ namespace GarbeTia
         /// </summary>
         private void Contact_Closing(object sender, FormClosingEventArgs e)
         {
-            MDIGarbeTia.MainInstance.MDI_ChildFormEvent(pd_DownLoad_ContactList(), ContactLinkedInfo, 13);
+            MDIGarbeTia.MainInstance.MDI_ChildFormEvent(pd_DownLoad_ContactList(), ContactLinkedInfo, (byte)MDIContactCommand.CMD_QUERY_SERVICE_OPTION_DATA_ACK);
         }
         /// <summary>
         /// Same rebuild as pd_UpLoad_ContactList, but without notifying the main window for each
@@ -1133,8 +1133,8 @@ namespace GarbeTia
                     }
                     ContactLinkedInfo.Add(listLink);
 
-                    MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 3, 0, 0);
-                    MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 6, 0, 0);
+                    MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+                    MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
 
                     // The run stops at the 50-contact limit even if the requested count is larger.
                     // For example, with 45 existing rows and a request for 10, only 5 are added.
@@ -1258,8 +1258,8 @@ namespace GarbeTia
                     }
                     ContactLinkedInfo.Add(listLink);
 
-                    MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 3, 0, 0);
-                    MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 6, 0, 0);
+                    MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+                    MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
                     if (listView1.Items.Count >= 50)
                         break;
                 }
@@ -1324,8 +1324,8 @@ namespace GarbeTia
                     }
                     ContactLinkedInfo.Add(listLink);
 
-                    MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 3, 0, 0);
-                    MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 6, 0, 0);
+                    MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+                    MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
                     if (listView1.Items.Count >= 50)
                         break;
                 }
@@ -1345,8 +1345,8 @@ namespace GarbeTia
             {
                 for (int i = ContactLinkedInfo.Count - 1; i >= 0; i--)
                 {
-                    MDIGarbeTia.MainInstance.ChildMsghandller(ContactLinkedInfo[i], 7, 3, 2, i);
-                    MDIGarbeTia.MainInstance.ChildMsghandller(ContactLinkedInfo[i], 7, 6, 2, i);
+                    MDIGarbeTia.MainInstance.ChildMsghandller(ContactLinkedInfo[i], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgDelete, i);
+                    MDIGarbeTia.MainInstance.ChildMsghandller(ContactLinkedInfo[i], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgDelete, i);
                 }
                 ContactLinkedInfo.Clear();
                 listView1.Items.Clear();
@@ -1485,8 +1485,8 @@ namespace GarbeTia
                             if (s == tempname[0])
                             {
                                 ContactLinkedInfo[ii] = listLink;
-                                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 3, 1, ii);
-                                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, 7, 6, 1, ii);
+                                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgEdit, ii);
+                                MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgEdit, ii);
                             }
                         }
                     }
