@@ -153,10 +153,10 @@ namespace GarbeTia
                 // line.
                 ContactLinkedInfo.Add(tmp_con);
 
-                // CONTACT_ADD is sent and then CONTACT_EN, with mode 0 and index 0, for every new
+                // CONTACT_ADD is sent and then CONTACT_EN, with MsgCreate and index 0, for every new
                 // entry.
-                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, 0, 0);
-                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, 0, 0);
+                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
 
             }
         }
@@ -226,8 +226,8 @@ namespace GarbeTia
 
                 ContactLinkedInfo.Add(tmp_con);
 
-                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, 0, 0);
-                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, 0, 0);
+                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
             }
         }
 
@@ -295,8 +295,8 @@ namespace GarbeTia
 
                 ContactLinkedInfo.Add(tmp_con);
 
-                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, 0, 0);
-                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, 0, 0);
+                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
             }
         }
 
@@ -357,8 +357,8 @@ namespace GarbeTia
 
             ContactLinkedInfo.Add(tmp_con);
 
-            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, 0, 0);
-            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, 0, 0);
+            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
         }
 
         /// <summary>
@@ -516,7 +516,7 @@ namespace GarbeTia
                         }
 
                         // A record is matched by its alias decoded up to the first NUL. A match is
-                        // replaced, and then CONTACT_ADD and CONTACT_EN are sent with mode 0x01
+                        // replaced, and then CONTACT_ADD and CONTACT_EN are sent with MsgEdit
                         // and the record's index.
                         for (int Linked_cnt = 0; Linked_cnt < ContactLinkedInfo.Count; Linked_cnt++)
                         {
@@ -525,8 +525,8 @@ namespace GarbeTia
                             if (linked == memento[0])
                             {
                                 ContactLinkedInfo[Linked_cnt] = tmp_con;
-                                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, 0x01, Linked_cnt);
-                                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, 0x01, Linked_cnt);
+                                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgEdit, Linked_cnt);
+                                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgEdit, Linked_cnt);
                             }
 
                         }
@@ -571,7 +571,7 @@ namespace GarbeTia
 
         /// <summary>
         /// Deletes the selected rows after a yes/no prompt. For each row, the first record whose
-        /// alias matches is removed, and CONTACT_ADD and CONTACT_EN are sent with mode 0x02 and
+        /// alias matches is removed, and CONTACT_ADD and CONTACT_EN are sent with MsgDelete and
         /// that record's index before it is removed.
         /// </summary>
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
@@ -601,8 +601,8 @@ namespace GarbeTia
                         {
                             if (Compare(ContactLinkedInfo[Linked_cnt].Alias, tep_byte))
                             {
-                                MDIGarbeTia_KR.MainInstance.ChildMsghandller(ContactLinkedInfo[Linked_cnt], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, 0x02, Linked_cnt);
-                                MDIGarbeTia_KR.MainInstance.ChildMsghandller(ContactLinkedInfo[Linked_cnt], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, 0x02, Linked_cnt);
+                                MDIGarbeTia_KR.MainInstance.ChildMsghandller(ContactLinkedInfo[Linked_cnt], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgDelete, Linked_cnt);
+                                MDIGarbeTia_KR.MainInstance.ChildMsghandller(ContactLinkedInfo[Linked_cnt], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgDelete, Linked_cnt);
                                 ContactLinkedInfo.RemoveAt(Linked_cnt);
                                 // Only the first match is removed. Unique names give at most one
                                 // match.
@@ -631,7 +631,7 @@ namespace GarbeTia
 
         /// <summary>
         /// Rebuilds the list from data read from the radio. Only LinkManager slots with ListNumber
-        /// 1 to 50 are taken, in slot order. CONTACT_ADD is sent for each one, with mode 0 and
+        /// 1 to 50 are taken, in slot order. CONTACT_ADD is sent for each one, with MsgCreate and
         /// index 0.
         /// </summary>
         public void pd_UpLoad_ContactList(stContact upload)
@@ -704,7 +704,7 @@ namespace GarbeTia
 
                         listView1.Items.Add(item1);
 
-                        MDIGarbeTia_KR.MainInstance.ChildMsghandller(upload.LinkManager[cnt], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, 0, 0);
+                        MDIGarbeTia_KR.MainInstance.ChildMsghandller(upload.LinkManager[cnt], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
 
                     }
                 }
@@ -1227,8 +1227,8 @@ namespace GarbeTia
 
                             ContactLinkedInfo.Add(tmp_con);
 
-                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, 0, 0);
-                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, 0, 0);
+                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
 
                             // The loop stops when the list reaches 50, even if the requested count
                             // has not been reached.
@@ -1383,8 +1383,8 @@ namespace GarbeTia
 
                             ContactLinkedInfo.Add(tmp_con);
 
-                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, 0, 0);
-                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, 0, 0);
+                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
 
                             if (listView1.Items.Count >= 50)
                             {
@@ -1481,8 +1481,8 @@ namespace GarbeTia
 
                             ContactLinkedInfo.Add(tmp_con);
 
-                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, 0, 0);
-                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, 0, 0);
+                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
+                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
                             if (listView1.Items.Count >= 50)
                             {
                                 break;
@@ -1495,7 +1495,7 @@ namespace GarbeTia
         }
 
         /// <summary>
-        /// Deletes every entry after a yes/no prompt. Mode 0x02 messages are sent from the last
+        /// Deletes every entry after a yes/no prompt. MsgDelete messages are sent from the last
         /// index down to 0 before both collections are cleared.
         /// </summary>
         private void deleteAllToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1507,8 +1507,8 @@ namespace GarbeTia
             {
                 for (int cnt = ContactLinkedInfo.Count - 1; cnt >= 0; cnt--)
                 {
-                    MDIGarbeTia_KR.MainInstance.ChildMsghandller(ContactLinkedInfo[cnt], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, 0x02, cnt);
-                    MDIGarbeTia_KR.MainInstance.ChildMsghandller(ContactLinkedInfo[cnt], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, 0x02, cnt);
+                    MDIGarbeTia_KR.MainInstance.ChildMsghandller(ContactLinkedInfo[cnt], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgDelete, cnt);
+                    MDIGarbeTia_KR.MainInstance.ChildMsghandller(ContactLinkedInfo[cnt], (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgDelete, cnt);
                 }
 
                 ContactLinkedInfo.Clear();
@@ -1663,8 +1663,8 @@ namespace GarbeTia
                             if (linked == memento[0])
                             {
                                 ContactLinkedInfo[Linked_cnt] = tmp_con;
-                                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, 0x01, Linked_cnt);
-                                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, 0x01, Linked_cnt);
+                                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgEdit, Linked_cnt);
+                                MDIGarbeTia_KR.MainInstance.ChildMsghandller(tmp_con, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgEdit, Linked_cnt);
                             }
 
                         }
