@@ -498,7 +498,7 @@ namespace GarbeTia
             panel1.Controls.Add(zone1);
 
             // The new zone's data is passed to the main window through ChildMsghandller.
-            MDIGarbeTia_KR.MainInstance.ChildMsghandller(AddZone, 2, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, 0, 0);
+            MDIGarbeTia_KR.MainInstance.ChildMsghandller(AddZone, (int)eMDISockMode.enumSocketStatus_Operating, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, (int)eMDISockModifyMode.enumModifyMode_Zone_Add_Delete, 0);
         }
 
         /// <summary>
@@ -569,7 +569,7 @@ namespace GarbeTia
                         string[] Str_Alias = enc.GetString(ZoneList[i].ZoneAlias).Split('\0');   // Old alias
                         if (treeView1.SelectedNode.Text == Str_Alias[0])
                         {
-                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(ZoneList[i], 2, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, 2, i);
+                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(ZoneList[i], (int)eMDISockMode.enumSocketStatus_Operating, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, (int)eMDISockModifyMode.enumModifyMode_Zone_Delete, i);
                             ZoneList.RemoveAt(i);
                             break;
                         }
@@ -652,7 +652,7 @@ namespace GarbeTia
                         ZoneList[i].ZoneAlias[x++] = bAlias;
                         if (x >= 10) break;
                     }
-                    MDIGarbeTia_KR.MainInstance.ChildMsghandller(ZoneList[i], 2, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, 1, i);
+                    MDIGarbeTia_KR.MainInstance.ChildMsghandller(ZoneList[i], (int)eMDISockMode.enumSocketStatus_Operating, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, (int)eMDISockModifyMode.enumModifyMode_Zone_Alias, i);
                     break;
                 }
             }
@@ -750,7 +750,7 @@ namespace GarbeTia
                             treeView1.Nodes[0].Expand();
 
                             ZoneList.Add(upload.Zone[i]);
-                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(ZoneList[ZoneList.Count - 1], 2, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, 0, 0);
+                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(ZoneList[ZoneList.Count - 1], (int)eMDISockMode.enumSocketStatus_Operating, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, (int)eMDISockModifyMode.enumModifyMode_Zone_Add_Delete, 0);
                            
                             
                             // The priority channel index for zone slot i is rebuilt from Low and
@@ -896,7 +896,7 @@ namespace GarbeTia
                         treeView1.Nodes[0].Expand();
 
                         ZoneList.Add(upload.Zone[i]);
-                        MDIGarbeTia_KR.MainInstance.ChildMsghandller(ZoneList[ZoneList.Count - 1], 2, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, 0, 0);
+                        MDIGarbeTia_KR.MainInstance.ChildMsghandller(ZoneList[ZoneList.Count - 1], (int)eMDISockMode.enumSocketStatus_Operating, (int)MDIGarbeTia_KR.eMsg_Type.mTyp_Zone, (int)eMDISockModifyMode.enumModifyMode_Zone_Add_Delete, 0);
                        
 
 
