@@ -277,7 +277,7 @@ namespace GarbeTia
 
                 // These codes tell the main window about a new list. The delete and rename
                 // handlers use 2 and 1 in the same position, together with the list index.
-                MDIGarbeTia.MainInstance.ChildMsghandller(data, (byte)6, (byte)3, (byte)0, (byte)0);
+                MDIGarbeTia.MainInstance.ChildMsghandller(data, 6, (byte)GrpListMsgType.uiMsgLink, (byte)CPS_Message.MsgCreate, 0);
             }
         }
 
@@ -310,7 +310,7 @@ namespace GarbeTia
                         {
                             // The main window is notified before RemoveAt, so it still gets the
                             // index the list had before removal.
-                            MDIGarbeTia.MainInstance.ChildMsghandller(RxGroup_List[i], (byte)6, (byte)3, (byte)2, (byte)i);
+                            MDIGarbeTia.MainInstance.ChildMsghandller(RxGroup_List[i], 6, (byte)GrpListMsgType.uiMsgLink, (byte)CPS_Message.MsgDelete, (byte)i);
                             RxGroup_List.RemoveAt(i);
                             break;
                         }
@@ -389,7 +389,7 @@ namespace GarbeTia
                                 RxGroup_List[j].GroupListAlias[index++] = ch;
                             }
 
-                            MDIGarbeTia.MainInstance.ChildMsghandller(RxGroup_List[j], (byte)6, (byte)3, (byte)1, (byte)j);
+                            MDIGarbeTia.MainInstance.ChildMsghandller(RxGroup_List[j], 6, (byte)GrpListMsgType.uiMsgLink, (byte)CPS_Message.MsgEdit, (byte)j);
                             break;
                         }
                     }
@@ -404,7 +404,7 @@ namespace GarbeTia
         {
             // When the form closes, the current lists are sent back to the main window together
             // with the working list.
-            MDIGarbeTia.MainInstance.MDI_ChildFormEvent(pd_DownLoad_GroupList(), RxGroup_List, (byte)15);
+            MDIGarbeTia.MainInstance.MDI_ChildFormEvent(pd_DownLoad_GroupList(), RxGroup_List, 15);
         }
 
         /// <summary>
@@ -446,7 +446,7 @@ namespace GarbeTia
                                                
                         // The main window is told about each loaded list with the same codes as a
                         // user add (6, 3, 0, 0).
-                        MDIGarbeTia.MainInstance.ChildMsghandller(RxGroup_List[RxGroup_List.Count - 1], (byte)6, (byte)3, (byte)0, (byte)0);
+                        MDIGarbeTia.MainInstance.ChildMsghandller(RxGroup_List[RxGroup_List.Count - 1], 6, (byte)GrpListMsgType.uiMsgLink, (byte)CPS_Message.MsgCreate, 0);
 
                         RxGroupListControl control = new RxGroupListControl();
                         control.DataSendEvent += new DataGetEventHandler2(NullPass);
@@ -515,7 +515,7 @@ namespace GarbeTia
                         treeView1.Nodes[0].Expand();
                         RxGroup_List.Add(upload.GroupList[i]);
                                                 
-                        MDIGarbeTia.MainInstance.ChildMsghandller(RxGroup_List[RxGroup_List.Count - 1], (byte)6, (byte)3, (byte)0, (byte)0);
+                        MDIGarbeTia.MainInstance.ChildMsghandller(RxGroup_List[RxGroup_List.Count - 1], 6, (byte)GrpListMsgType.uiMsgLink, (byte)CPS_Message.MsgCreate, 0);
 
                         RxGroupListControl control = new RxGroupListControl();
                         control.DataSendEvent += new DataGetEventHandler2(NullPass);
