@@ -79,7 +79,7 @@ namespace GarbeTia
         {
             // Closing hands both blocks to the main window under code 17: ten 32-byte main slots
             // plus the quick text, then the overflow bytes past 32 for each message.
-            MDIGarbeTia_KR.MainInstance.MDI_ChildFormEvent(pd_Download_PreDefinedMessage(), pd_Download_RemainingPreDefinedMessage(), 17);
+            MDIGarbeTia_KR.MainInstance.MDI_ChildFormEvent(pd_Download_PreDefinedMessage(), pd_Download_RemainingPreDefinedMessage(), (int)MDIGarbeTia.MDI_MsgEventState.QuickText_FormClose);
         }
 
         public void pd_Upload_PreDefinedMessageReEntry(stPreDefinedMsg upload, stPreDefinedMsg2nd upload2, string QickText)
@@ -256,24 +256,24 @@ namespace GarbeTia
 
                         string[] splite = euckr.GetString(DataBuffer).Split('\0');
 
-                        MDIGarbeTia_KR.MainInstance.ChildMsghandller(splite[0], 9, 1, 0, 0);
+                        MDIGarbeTia_KR.MainInstance.ChildMsghandller(splite[0], (int)MDIGarbeTia.MDI_MsgState.MDI_QuickText_Init, 1, 0, 0);
                     }
                     else
                     {
                         string[] splite = euckr.GetString(upload.QuickTextData).Split('\0');
 
-                        MDIGarbeTia_KR.MainInstance.ChildMsghandller(splite[0], 9, 1, 0, 0);
+                        MDIGarbeTia_KR.MainInstance.ChildMsghandller(splite[0], (int)MDIGarbeTia.MDI_MsgState.MDI_QuickText_Init, 1, 0, 0);
                     }
 
 
                 }
                 else
                 {
-                    MDIGarbeTia_KR.MainInstance.ChildMsghandller(PreDefined_QuickText, 9, 1, 0, 0);
+                    MDIGarbeTia_KR.MainInstance.ChildMsghandller(PreDefined_QuickText, (int)MDIGarbeTia.MDI_MsgState.MDI_QuickText_Init, 1, 0, 0);
                 }
                 // The quick text is passed with code 9 and the message list with code 8. It runs
                 // on both the success and the failure path so the main window always gets both.
-                MDIGarbeTia_KR.MainInstance.ChildMsghandller(Msg_List, 8, 1, 0, 0);
+                MDIGarbeTia_KR.MainInstance.ChildMsghandller(Msg_List, (int)MDIGarbeTia.MDI_MsgState.MDI_Update_Predefined_MessageList, 1, 0, 0);
 
             }
             catch
@@ -295,8 +295,8 @@ namespace GarbeTia
 
                 }
 
-                MDIGarbeTia_KR.MainInstance.ChildMsghandller(PreDefined_QuickText, 9, 1, 0, 0);
-                MDIGarbeTia_KR.MainInstance.ChildMsghandller(Msg_List, 8, 1, 0, 0);
+                MDIGarbeTia_KR.MainInstance.ChildMsghandller(PreDefined_QuickText, (int)MDIGarbeTia.MDI_MsgState.MDI_QuickText_Init, 1, 0, 0);
+                MDIGarbeTia_KR.MainInstance.ChildMsghandller(Msg_List, (int)MDIGarbeTia.MDI_MsgState.MDI_Update_Predefined_MessageList, 1, 0, 0);
 
             }
 
@@ -533,7 +533,7 @@ namespace GarbeTia
                         {
                             curSbItem.Text = textBox1.Text;
                             Msg_List[editRow] = textBox1.Text;
-                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(Msg_List, 8, 1, 0, 0);
+                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(Msg_List, (int)MDIGarbeTia.MDI_MsgState.MDI_Update_Predefined_MessageList, 1, 0, 0);
                         }
 
                         break;
@@ -549,7 +549,7 @@ namespace GarbeTia
                         {
                             curSbItem.Text = textBox1.Text;
                             Msg_List[editRow] = textBox1.Text;
-                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(Msg_List, 8, 1, 0, 0);
+                            MDIGarbeTia_KR.MainInstance.ChildMsghandller(Msg_List, (int)MDIGarbeTia.MDI_MsgState.MDI_Update_Predefined_MessageList, 1, 0, 0);
                         }
 
                         break;
