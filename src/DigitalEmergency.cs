@@ -117,7 +117,7 @@ namespace GarbeTia
         {
             // On close, the edited settings are gathered and passed to the main window with event
             // code 11.
-            MDIGarbeTia.MainInstance.MDI_ChildFormEvent(this.pd_DownLoad_EmergencyList(), null, 11);
+            MDIGarbeTia.MainInstance.MDI_ChildFormEvent(this.pd_DownLoad_EmergencyList(), null, (byte)THREAD_STATE.RECEIVE_DIGITAL_EMERGENCY_LIST);
         }
 
         private void TreeView_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
