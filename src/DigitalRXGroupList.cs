@@ -29,7 +29,7 @@ namespace GarbeTia
             switch (type)
             {
                 //Add
-                case (sbyte)0:
+                case 0:
                     bool flag0 = false;
                     for (int i = 0; i < panel1.Controls.Count; i++)
                     {
@@ -63,7 +63,7 @@ namespace GarbeTia
                     if (flag0 == false) Contact_List.Add(ch);
                     break;
                 //Edit
-                case (sbyte)1:
+                case 1:
                     // The old alias has to be read before Contact_List[idx] is replaced further
                     // down, or the existing entries could not be found.
                     string[] oldStringToken = hangul.GetString(Contact_List[idx].Alias).Split('\0');
@@ -94,7 +94,7 @@ namespace GarbeTia
                     Contact_List[idx] = ch;
                     break;
                 //Delete
-                case (sbyte)2:
+                case 2:
                     for (int i = 0; i < panel1.Controls.Count; i++)
                     {
                         RxGroupListControl control = (RxGroupListControl)panel1.Controls[i];
