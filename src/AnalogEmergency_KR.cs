@@ -344,7 +344,7 @@ namespace GarbeTia
 
                         if (AnalogEmergencyControl_KR1.RevertChannel.SelectedItem.ToString() == ChannelAlias_Array[0])
                         {
-                            var bytes = BitConverter.GetBytes((int)(j + 1));
+                            var bytes = BitConverter.GetBytes(j + 1);
                             download.AnalogEmergency[i].RevertChannel_Low  = bytes[0];
                             download.AnalogEmergency[i].RevertChannel_High = bytes[1];
                             break;
@@ -359,13 +359,13 @@ namespace GarbeTia
                 switch (AnalogEmergencyControl_KR1.EmergencyMode.SelectedIndex)
                 {
                     case 0:
-                        download.AnalogEmergency[i].ModeType = (byte)0;
+                        download.AnalogEmergency[i].ModeType = 0;
                         break;
                     case 1:
-                        download.AnalogEmergency[i].ModeType = (byte)1;
+                        download.AnalogEmergency[i].ModeType = 1;
                         break;
                     case 2:
-                        download.AnalogEmergency[i].ModeType = (byte)2;
+                        download.AnalogEmergency[i].ModeType = 2;
                         break;
                 }
             }
@@ -471,25 +471,25 @@ namespace GarbeTia
                 {
                     upload.AnalogEmergency[i].Cycle = 0;
                 }
-                TempControl.VoiceCycles.Value = (int)upload.AnalogEmergency[i].Cycle;
+                TempControl.VoiceCycles.Value = upload.AnalogEmergency[i].Cycle;
                 
                 if (upload.AnalogEmergency[i].HotMicOnTime < 0 || upload.AnalogEmergency[i].HotMicOnTime > 100)
                 {
                     upload.AnalogEmergency[i].HotMicOnTime = 0;
                 }
-                TempControl.HotMicDuration.Value = (int)upload.AnalogEmergency[i].HotMicOnTime;
+                TempControl.HotMicDuration.Value = upload.AnalogEmergency[i].HotMicOnTime;
                 
                 if (upload.AnalogEmergency[i].TxTimeDuration <= 0 || upload.AnalogEmergency[i].TxTimeDuration > 200)
                 {
                     upload.AnalogEmergency[i].TxTimeDuration = 1;
                 }
-                TempControl.TxIntervalDuration.Value = (int)upload.AnalogEmergency[i].TxTimeDuration;
+                TempControl.TxIntervalDuration.Value = upload.AnalogEmergency[i].TxTimeDuration;
                
                 if (upload.AnalogEmergency[i].RepeateIntervalTime < 10 || upload.AnalogEmergency[i].RepeateIntervalTime > 200)
                 {
                     upload.AnalogEmergency[i].RepeateIntervalTime = 10;
                 }
-                TempControl.RepeateIntervalTime.Value = (int)upload.AnalogEmergency[i].RepeateIntervalTime;
+                TempControl.RepeateIntervalTime.Value = upload.AnalogEmergency[i].RepeateIntervalTime;
                 
                 panel1.Controls.Add(TempControl);
             }

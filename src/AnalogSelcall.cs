@@ -51,7 +51,7 @@ namespace GarbeTia
             {
                 // A frequency is a big-endian 16-bit count of tenths of a hertz. For example,
                 // bytes 0x17 0x70 give 6000, which is 600.0 Hz.
-                tF = (Decimal)(upload.FiveUserTone[i].TxCode0[0] * 256 + upload.FiveUserTone[i].TxCode0[1]) / 10.0M;
+                tF = (upload.FiveUserTone[i].TxCode0[0] * 256 + upload.FiveUserTone[i].TxCode0[1]) / 10.0M;
                 dataGridViewUserTone.Rows[i].Cells["ColumnFreq"].Value = tF * 1.0M;
                 // Length and space are not read from the block. Every row is reset to 70 ms and 10
                 // ms, which matches the fixed duration 7 and gap 1 written by pd_DownLoad_Selcall.
@@ -61,8 +61,8 @@ namespace GarbeTia
 
             for(int i=0; i<50; i++)
             {
-                fnF1 = (Decimal)(upload.TwoTone[i].FirstTxCode0[0] * 256 + upload.TwoTone[i].FirstTxCode0[1]) / 10.0M;
-                fnF2 = (Decimal)(upload.TwoTone[i].SecondTxCode0[0] * 256 + upload.TwoTone[i].SecondTxCode0[1]) / 10.0M;
+                fnF1 = (upload.TwoTone[i].FirstTxCode0[0] * 256 + upload.TwoTone[i].FirstTxCode0[1]) / 10.0M;
+                fnF2 = (upload.TwoTone[i].SecondTxCode0[0] * 256 + upload.TwoTone[i].SecondTxCode0[1]) / 10.0M;
 
                 dataGridViewTwoTone.Rows[i].Cells["Column1stFreq"].Value = fnF1 * 1.0M;
                 // Mark and gap times are stored in 10 ms units. For example, a stored 20 shows as

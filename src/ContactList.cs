@@ -1120,7 +1120,7 @@ namespace GarbeTia
                     listLink.Alias = new byte[14];
                     listLink.Identifier = new byte[3];
                     listLink.Call_IDType = 4;
-                    byte[] arry = BitConverter.GetBytes((Int32)ID_Start_Num);
+                    byte[] arry = BitConverter.GetBytes(ID_Start_Num);
                     for (int ii = 0; ii < 3; ii++)
                     {
                         listLink.Identifier[ii] = arry[ii];
@@ -1245,7 +1245,7 @@ namespace GarbeTia
                     listLink.Alias = new byte[14];
                     listLink.Identifier = new byte[3];
                     listLink.Call_IDType = 5;
-                    byte[] arry = BitConverter.GetBytes((Int32)ID_Start_Num);
+                    byte[] arry = BitConverter.GetBytes(ID_Start_Num);
                     for (int ii = 0; ii < 3; ii++)
                     {
                         listLink.Identifier[ii] = arry[ii];
@@ -1311,7 +1311,7 @@ namespace GarbeTia
                     listLink.Alias = new byte[14];
                     listLink.Identifier = new byte[3];
                     listLink.Call_IDType = 11;
-                    byte[] arry = BitConverter.GetBytes((Int32)ID_Start_Num);
+                    byte[] arry = BitConverter.GetBytes(ID_Start_Num);
                     for (int ii = 0; ii < 3; ii++)
                     {
                         listLink.Identifier[ii] = arry[ii];

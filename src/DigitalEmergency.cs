@@ -328,21 +328,21 @@ namespace GarbeTia
                 if (upload.DigitalEmergency[i].Cycle < 0 || upload.DigitalEmergency[i].Cycle > 30)
                     upload.DigitalEmergency[i].Cycle = 0;
 
-                set.VoiceCycles.Value = (decimal)upload.DigitalEmergency[i].Cycle;
+                set.VoiceCycles.Value = upload.DigitalEmergency[i].Cycle;
 
                 if (upload.DigitalEmergency[i].HotMicOnTime < 0 || upload.DigitalEmergency[i].HotMicOnTime > 100)
                     upload.DigitalEmergency[i].HotMicOnTime = 0;
 
-                set.HotMicDuration.Value = (decimal)upload.DigitalEmergency[i].HotMicOnTime;
+                set.HotMicDuration.Value = upload.DigitalEmergency[i].HotMicOnTime;
 
                 if (upload.DigitalEmergency[i].TxTimeDuration <= 0 || upload.DigitalEmergency[i].TxTimeDuration > 200)
                     upload.DigitalEmergency[i].TxTimeDuration = 1;
 
-                set.TxIntervalDuration.Value = (decimal)upload.DigitalEmergency[i].TxTimeDuration;
+                set.TxIntervalDuration.Value = upload.DigitalEmergency[i].TxTimeDuration;
 
                 if (upload.DigitalEmergency[i].RepeateIntervalTime < 10 || upload.DigitalEmergency[i].RepeateIntervalTime > 200)
                     upload.DigitalEmergency[i].RepeateIntervalTime = 10;
-                set.RepeateIntervalTime.Value = (decimal)upload.DigitalEmergency[i].RepeateIntervalTime;
+                set.RepeateIntervalTime.Value = upload.DigitalEmergency[i].RepeateIntervalTime;
 
                 panel1.Controls.Add(set);
             }

@@ -300,12 +300,12 @@ namespace GarbeTia
                 // interrupt flag.
                 if (item.checkBox1.Checked)
                 {
-                    this.download.DigitalEmergency[i].Enable_n_TxInterrupt = (byte)(((byte)this.download.DigitalEmergency[i].Enable_n_TxInterrupt) | 0b10000000);
+                    this.download.DigitalEmergency[i].Enable_n_TxInterrupt = (byte)(this.download.DigitalEmergency[i].Enable_n_TxInterrupt | 0b10000000);
                 }
 
                 if (item.EmergencyInterrupt.Checked)
                 {
-                    this.download.DigitalEmergency[i].Enable_n_TxInterrupt = (byte)(((byte)this.download.DigitalEmergency[i].Enable_n_TxInterrupt) | 0b01000000);
+                    this.download.DigitalEmergency[i].Enable_n_TxInterrupt = (byte)(this.download.DigitalEmergency[i].Enable_n_TxInterrupt | 0b01000000);
                 }
                 this.download.DigitalEmergency[i].Cycle = (byte)item.VoiceCycles.Value;
                 // Index 0 is the "selected channel" entry and leaves the revert channel at 0. Any

@@ -312,7 +312,7 @@ namespace GarbeTia
                 {
                     upload.PowerSaveDelayTime = 20;
                 }
-                this.numericUpDown1.Value = (int) upload.PowerSaveDelayTime;
+                this.numericUpDown1.Value = upload.PowerSaveDelayTime;
                 if (upload.MIC1Gain > 2)
                 {
                     upload.MIC1Gain = 2;

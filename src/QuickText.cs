@@ -114,7 +114,7 @@ namespace GarbeTia
                         byte[] pre_defined_msg = new byte[80];
                         Array.Copy(upload.PreDefinedMsgRoom[idx - 1].MsgData, pre_defined_msg, 32);
                         data2nd_offset = 0;
-                        for (int msg2nd = 32; msg2nd < (int)msg_size; msg2nd++) {
+                        for (int msg2nd = 32; msg2nd < msg_size; msg2nd++) {
                             pre_defined_msg[msg2nd] = upload2.RemainingPreDefinedMsgRoom[idx - 1].MsgData[data2nd_offset++];
                         }
                         // Everything after the first NUL is dropped, so zero padding in the room
@@ -184,7 +184,7 @@ namespace GarbeTia
                         byte[] pre_defined_msg = new byte[80];
                         Array.Copy(upload.PreDefinedMsgRoom[idx - 1].MsgData, pre_defined_msg, 32);
                         data2nd_offset = 0;
-                        for (int msg2nd = 32; msg2nd < (int)msg_size; msg2nd++)
+                        for (int msg2nd = 32; msg2nd < msg_size; msg2nd++)
                         {
                             pre_defined_msg[msg2nd] = upload2.RemainingPreDefinedMsgRoom[idx - 1].MsgData[data2nd_offset++];
                         }
@@ -215,7 +215,7 @@ namespace GarbeTia
                         byte[] Msg = new byte[80];
                         Array.Copy(upload.QuickTextData, Msg, 32);
                         data2nd_offset = 0;
-                        for (int msg2nd = 32; msg2nd < (int)upload.QuickTextLenth; msg2nd++)
+                        for (int msg2nd = 32; msg2nd < upload.QuickTextLenth; msg2nd++)
                         {
                             Msg[msg2nd] = upload2.RemainingPreDefinedMsgRoom[10].MsgData[data2nd_offset++];
                         }
@@ -318,7 +318,7 @@ namespace GarbeTia
                     download.PreDefinedMsgRoom[idx].MsgData = new byte[32];
                     if (listView1.Items[idx].SubItems[1].Text == string.Empty) {
                         // An empty row still records its slot number, with a length of 0.
-                        download.PreDefinedMsgInfo[msg_info_offset] = (Byte)0;
+                        download.PreDefinedMsgInfo[msg_info_offset] = 0;
                         download.PreDefinedMsgInfo[msg_info_offset + 1] = (Byte)(idx + 1);
                     } else {
                         byte[] dbytes = euckr.GetBytes(listView1.Items[idx].SubItems[1].Text);

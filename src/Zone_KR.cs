@@ -782,11 +782,11 @@ namespace GarbeTia
                                     byte[] Zonedata = new byte[4];
                                     bool rx = false;
 
-                                    if ((upload.Zone[i].Channel[idx1].ZoneChannel[1] & (byte)0x80) == 0x80) rx = true;
+                                    if ((upload.Zone[i].Channel[idx1].ZoneChannel[1] & 0x80) == 0x80) rx = true;
                                     Zonedata[0] = upload.Zone[i].Channel[idx1].ZoneChannel[0];
                                     // The high byte is masked to its low 6 bits so the flag bits
                                     // do not become part of the channel index.
-                                    Zonedata[1] = (byte)(upload.Zone[i].Channel[idx1].ZoneChannel[1] & (byte)0x3F);
+                                    Zonedata[1] = (byte)(upload.Zone[i].Channel[idx1].ZoneChannel[1] & 0x3F);
                                     idx1++;
                                     int a = BitConverter.ToInt32(Zonedata, 0);
                                     // The decoded index is used directly as a position in
@@ -920,12 +920,12 @@ namespace GarbeTia
                                 byte[] Zonedata = new byte[4];
                                 bool rx=false;bool tx=false;
 
-                                if ((upload.Zone[i].Channel[idx1].ZoneChannel[1] & (byte)0x80) == 0x80) rx = true;
+                                if ((upload.Zone[i].Channel[idx1].ZoneChannel[1] & 0x80) == 0x80) rx = true;
                                 // Bit 0x40 of the high byte is read as a separate flag. The index
                                 // keeps only the low 6 bits.
-                                if ((upload.Zone[i].Channel[idx1].ZoneChannel[1] & (byte)0x40) == 0x40) tx = true;
+                                if ((upload.Zone[i].Channel[idx1].ZoneChannel[1] & 0x40) == 0x40) tx = true;
                                 Zonedata[0] = upload.Zone[i].Channel[idx1].ZoneChannel[0];
-                                Zonedata[1] = (byte)(upload.Zone[i].Channel[idx1].ZoneChannel[1] & (byte)0x3F);
+                                Zonedata[1] = (byte)(upload.Zone[i].Channel[idx1].ZoneChannel[1] & 0x3F);
                                 idx1++;
                                 int a = BitConverter.ToInt32(Zonedata, 0);
                                 string[] Str_Alias = enc.GetString(zChannel_List[a].ChannelAlias).Split('\0');
@@ -1075,7 +1075,7 @@ namespace GarbeTia
                             // byte set. The loaders read that bit back and keep only the low 6
                             // bits of the high byte as part of the index.
                             if (TXenable)
-                                download.Zone[i].Channel[CH_idx].ZoneChannel[1] |= (byte)0x80;
+                                download.Zone[i].Channel[CH_idx].ZoneChannel[1] |= 0x80;
 
                             CH_idx++;
                             datalen++;
