@@ -139,7 +139,7 @@ namespace GarbeTia
                 ContactLinkedInfo.Add(listLink);
 
                 // The main window is told about the new entry twice with the same arguments apart
-                // from the second one. Both calls pass 0 and 0 as the last two arguments, the
+                // from the second one. Both calls pass MsgCreate and 0 as the last two arguments, the
                 // pattern used for additions.
                 MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_ADD, (byte)CPS_Message.MsgCreate, 0);
                 MDIGarbeTia.MainInstance.ChildMsghandller(listLink, (byte)MSGHEAD.MSG_CONTACT_INFO, (byte)ContactCommand.CONTACT_EN, (byte)CPS_Message.MsgCreate, 0);
@@ -550,7 +550,7 @@ namespace GarbeTia
                         for (int ii = 0; ii < ContactLinkedInfo.Count; ii++)
                         {
                             // Only the first entry whose alias matches is removed. The handler
-                            // calls pass 2 and the entry's index, and they are made before
+                            // calls pass MsgDelete and the entry's index, and they are made before
                             // RemoveAt while that index is still valid.
                             if(Compare(ContactLinkedInfo[ii].Alias,name2))
                             {

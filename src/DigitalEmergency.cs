@@ -116,7 +116,7 @@ namespace GarbeTia
         private void List_FormClosing(object sender, FormClosingEventArgs e)
         {
             // On close, the edited settings are gathered and passed to the main window with event
-            // code 11.
+            // code RECEIVE_DIGITAL_EMERGENCY_LIST.
             MDIGarbeTia.MainInstance.MDI_ChildFormEvent(this.pd_DownLoad_EmergencyList(), null, (byte)THREAD_STATE.RECEIVE_DIGITAL_EMERGENCY_LIST);
         }
 

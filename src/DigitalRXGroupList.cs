@@ -276,7 +276,7 @@ namespace GarbeTia
                 panel1.Controls.Add(control);
 
                 // These codes tell the main window about a new list. The delete and rename
-                // handlers use 2 and 1 in the same position, together with the list index.
+                // handlers use MsgDelete and MsgEdit in the same position, together with the list index.
                 MDIGarbeTia.MainInstance.ChildMsghandller(data, 6, (byte)GrpListMsgType.uiMsgLink, (byte)CPS_Message.MsgCreate, 0);
             }
         }
@@ -445,7 +445,7 @@ namespace GarbeTia
 
                                                
                         // The main window is told about each loaded list with the same codes as a
-                        // user add (6, 3, 0, 0).
+                        // user add (6, uiMsgLink, MsgCreate, 0).
                         MDIGarbeTia.MainInstance.ChildMsghandller(RxGroup_List[RxGroup_List.Count - 1], 6, (byte)GrpListMsgType.uiMsgLink, (byte)CPS_Message.MsgCreate, 0);
 
                         RxGroupListControl control = new RxGroupListControl();

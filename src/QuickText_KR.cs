@@ -77,7 +77,7 @@ namespace GarbeTia
 
         private void Dmr_Msg_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing hands both blocks to the main window under code 17: ten 32-byte main slots
+            // Closing hands both blocks to the main window under QuickText_FormClose: ten 32-byte main slots
             // plus the quick text, then the overflow bytes past 32 for each message.
             MDIGarbeTia_KR.MainInstance.MDI_ChildFormEvent(pd_Download_PreDefinedMessage(), pd_Download_RemainingPreDefinedMessage(), (int)MDIGarbeTia.MDI_MsgEventState.QuickText_FormClose);
         }
@@ -271,7 +271,7 @@ namespace GarbeTia
                 {
                     MDIGarbeTia_KR.MainInstance.ChildMsghandller(PreDefined_QuickText, (int)MDIGarbeTia.MDI_MsgState.MDI_QuickText_Init, 1, 0, 0);
                 }
-                // The quick text is passed with code 9 and the message list with code 8. It runs
+                // The quick text is passed with MDI_QuickText_Init and the message list with MDI_Update_Predefined_MessageList. It runs
                 // on both the success and the failure path so the main window always gets both.
                 MDIGarbeTia_KR.MainInstance.ChildMsghandller(Msg_List, (int)MDIGarbeTia.MDI_MsgState.MDI_Update_Predefined_MessageList, 1, 0, 0);
 
