@@ -129,8 +129,8 @@ namespace GarbeTia
                 
                 // The name is encoded in code page 949 and copied into a 14-byte field with zero
                 // padding. The encoded name must fit in 14 bytes, or the copy runs past the end of
-                // the array and throws.
-                byte[] name = Encoding.GetEncoding(949).GetBytes(bb.textBox1.Text);
+                // the array and throws. The name is the one the row shows.
+                byte[] name = Encoding.GetEncoding(949).GetBytes(listItem.SubItems[1].Text);
                 Int32 Hookcnt = 0;
                 foreach (byte ss in name)
                 {
@@ -370,14 +370,12 @@ namespace GarbeTia
                                 switch (bb.textBox2.Text)
                                 {
                                     case "Group Call":
-                                        // This identifier check only runs while the name is
-                                        // unchanged. When the values are unchanged and the
-                                        // matching row is the edited row, the handler returns
-                                        // without writing anything, which also ends the pass over
-                                        // any remaining selected rows.
+                                        // This identifier check runs whenever the identifier
+                                        // was changed, whether or not the name was, so the
+                                        // matching row is never the edited row itself.
                                         if ((listView1.Items[i1].SubItems[3].Text == bb.numericUpDown1.Value.ToString()) &&
                                         (listView1.Items[i1].SubItems[2].Text == "Group Call") &&
-                                        (listView1.SelectedItems[i].SubItems[1].Text == bb.textBox1.Text))
+                                        (bb.numericUpDown1.Value.ToString() != id))
                                         {
 
                                             if (listView1.Items[i1].SubItems[3].Text == id)
@@ -393,7 +391,7 @@ namespace GarbeTia
                                     case "Individual Call":
                                         if ((listView1.Items[i1].SubItems[3].Text == bb.numericUpDown1.Value.ToString()) &&
                                         (listView1.Items[i1].SubItems[2].Text == "Individual Call") &&
-                                        (listView1.SelectedItems[i].SubItems[1].Text == bb.textBox1.Text))
+                                        (bb.numericUpDown1.Value.ToString() != id))
                                         {
 
                                             if (listView1.Items[i1].SubItems[3].Text == id)
@@ -409,7 +407,7 @@ namespace GarbeTia
                                     case "Duplex Call":
                                         if ((listView1.Items[i1].SubItems[3].Text == bb.numericUpDown1.Value.ToString()) &&
                                         (listView1.Items[i1].SubItems[2].Text == "Duplex Call") &&
-                                        (listView1.SelectedItems[i].SubItems[1].Text == bb.textBox1.Text))
+                                        (bb.numericUpDown1.Value.ToString() != id))
                                         {
 
                                             if (listView1.Items[i1].SubItems[3].Text == id)
@@ -617,7 +615,7 @@ namespace GarbeTia
                         ListViewItem listItem = new ListViewItem(no.ToString());
                         // The call type byte decides the text in the type column: 4 is Group Call,
                         // 5 is Individual Call, 6 is All Call and 11 is Duplex Call. Any other
-                        // value adds a row with only the number column filled in.
+                        // value adds a row with its name and identifier and an empty type column.
                         switch (upload.LinkManager[i].Call_IDType)
                         {
                             case 4:
@@ -648,6 +646,11 @@ namespace GarbeTia
                                 listItem.SubItems.Add(ID.ToString());
                                 listItem.UseItemStyleForSubItems = false;
                                 listItem.SubItems[2].BackColor = SystemColors.Control;
+                                break;
+                            default:
+                                listItem.SubItems.Add(name[0]);
+                                listItem.SubItems.Add(string.Empty);
+                                listItem.SubItems.Add(ID.ToString());
                                 break;
                         }
                         listView1.Items.Add(listItem);
@@ -1051,6 +1054,11 @@ namespace GarbeTia
                                 listItem.UseItemStyleForSubItems = false;
                                 listItem.SubItems[2].BackColor = SystemColors.Control;
                                 break;
+                            default:
+                                listItem.SubItems.Add(name[0]);
+                                listItem.SubItems.Add(string.Empty);
+                                listItem.SubItems.Add(ID.ToString());
+                                break;
                         }
                         listView1.Items.Add(listItem);
                     }
@@ -1392,7 +1400,7 @@ namespace GarbeTia
                                     case "Group Call":
                                         if ((listView1.Items[i1].SubItems[3].Text == bb.numericUpDown1.Value.ToString()) &&
                                         (listView1.Items[i1].SubItems[2].Text == "Group Call") &&
-                                        (listView1.SelectedItems[i].SubItems[1].Text == bb.textBox1.Text))
+                                        (bb.numericUpDown1.Value.ToString() != id))
                                         {
 
                                             if (listView1.Items[i1].SubItems[3].Text == id)
@@ -1408,7 +1416,7 @@ namespace GarbeTia
                                     case "Individual Call":
                                         if ((listView1.Items[i1].SubItems[3].Text == bb.numericUpDown1.Value.ToString()) &&
                                         (listView1.Items[i1].SubItems[2].Text == "Individual Call") &&
-                                        (listView1.SelectedItems[i].SubItems[1].Text == bb.textBox1.Text))
+                                        (bb.numericUpDown1.Value.ToString() != id))
                                         {
 
                                             if (listView1.Items[i1].SubItems[3].Text == id)
@@ -1424,7 +1432,7 @@ namespace GarbeTia
                                     case "Duplex Call":
                                         if ((listView1.Items[i1].SubItems[3].Text == bb.numericUpDown1.Value.ToString()) &&
                                         (listView1.Items[i1].SubItems[2].Text == "Duplex Call") &&
-                                        (listView1.SelectedItems[i].SubItems[1].Text == bb.textBox1.Text))
+                                        (bb.numericUpDown1.Value.ToString() != id))
                                         {
 
                                             if (listView1.Items[i1].SubItems[3].Text == id)

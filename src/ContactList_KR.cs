@@ -407,13 +407,13 @@ namespace GarbeTia
                             else
                             {
                                 // For the current type, a row that matches the dialog's ID and
-                                // type while the name is kept ends the handler with nothing
-                                // applied. A message is shown only if the dialog's ID
-                                // differs from memento_id.
+                                // type, when that ID differs from memento_id, ends the handler
+                                // with a message and nothing applied, whether or not the name
+                                // was changed.
                                 switch (dlg.textBox2.Text)
                                 {
                                     case "그룹 통화":
-                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "그룹 통화" && listView1.SelectedItems[i].SubItems[1].Text == dlg.textBox1.Text)
+                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "그룹 통화" && dlg.numericUpDown1.Value.ToString() != memento_id)
                                         {
                                             if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
@@ -430,7 +430,7 @@ namespace GarbeTia
                                             continue;
                                         }
                                     case "개별 통화":
-                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "개별 통화" && listView1.SelectedItems[i].SubItems[1].Text == dlg.textBox1.Text)
+                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "개별 통화" && dlg.numericUpDown1.Value.ToString() != memento_id)
                                         {
                                             if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
@@ -447,7 +447,7 @@ namespace GarbeTia
                                             continue;
                                         }
                                     case "양방향 통화":
-                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "양방향 통화" && listView1.SelectedItems[i].SubItems[1].Text == dlg.textBox1.Text)
+                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "양방향 통화" && dlg.numericUpDown1.Value.ToString() != memento_id)
                                         {
                                             if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
@@ -667,8 +667,8 @@ namespace GarbeTia
 
                         ListViewItem item1 = new ListViewItem(nIndex.ToString());
 
-                        // A Call_IDType other than 0x04, 0x05, 0x06 or 0x0B still adds a row, but
-                        // that row has only its number column.
+                        // A Call_IDType other than 0x04, 0x05, 0x06 or 0x0B still adds a row, with
+                        // its name and ID and an empty type column.
                         switch (upload.LinkManager[cnt].Call_IDType)
                         {
                             case 0x04:
@@ -699,6 +699,11 @@ namespace GarbeTia
                                 item1.SubItems.Add(id.ToString());
                                 item1.UseItemStyleForSubItems = false;
                                 item1.SubItems[2].BackColor = SystemColors.Control;
+                                break;
+                            default:
+                                item1.SubItems.Add(dbg[0]);
+                                item1.SubItems.Add(string.Empty);
+                                item1.SubItems.Add(id.ToString());
                                 break;
                         }
 
@@ -1113,6 +1118,11 @@ namespace GarbeTia
                                 item1.SubItems.Add(id.ToString());
                                 item1.UseItemStyleForSubItems = false;
                                 item1.SubItems[2].BackColor = SystemColors.Control;
+                                break;
+                            default:
+                                item1.SubItems.Add(dbg[0]);
+                                item1.SubItems.Add(string.Empty);
+                                item1.SubItems.Add(id.ToString());
                                 break;
                         }
 
@@ -1558,7 +1568,7 @@ namespace GarbeTia
                                 switch (dlg.textBox2.Text)
                                 {
                                     case "그룹 통화":
-                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "그룹 통화" && listView1.SelectedItems[i].SubItems[1].Text == dlg.textBox1.Text)
+                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "그룹 통화" && dlg.numericUpDown1.Value.ToString() != memento_id)
                                         {
                                             if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
@@ -1575,7 +1585,7 @@ namespace GarbeTia
                                             continue;
                                         }
                                     case "개별 통화":
-                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "개별 통화" && listView1.SelectedItems[i].SubItems[1].Text == dlg.textBox1.Text)
+                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "개별 통화" && dlg.numericUpDown1.Value.ToString() != memento_id)
                                         {
                                             if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
@@ -1592,7 +1602,7 @@ namespace GarbeTia
                                             continue;
                                         }
                                     case "양방향 통화":
-                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "양방향 통화" && listView1.SelectedItems[i].SubItems[1].Text == dlg.textBox1.Text)
+                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "양방향 통화" && dlg.numericUpDown1.Value.ToString() != memento_id)
                                         {
                                             if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {

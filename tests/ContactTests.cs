@@ -97,14 +97,60 @@ namespace GarbeTia.Tests
                 Menu(contacts, "editToolStripMenuItem_Click");
                 Driver.Answer<AddContact>(d => d.textBox1.Text = "Charlie");
                 Menu(contacts, "editToolStripMenuItem_Click");
+                // A new name does not let a used ID through, from the menu or a double click.
+                Driver.Answer<AddContact>(d => { d.textBox1.Text = "Delta"; d.numericUpDown1.Value = 100; });
+                Menu(contacts, "editToolStripMenuItem_Click");
+                Driver.Answer<AddContact>(d => { d.textBox1.Text = "Echo"; d.numericUpDown1.Value = 100; });
+                Driver.Raise(contacts, "ListView_MouseDoubleClick", null, null);
                 rows = Rows(contacts);
                 free = Items(Driver.Find<ListBox>(lists, "listBox1"));
                 return true;
             });
 
-            Assert.Equal(new[] { "The Identifier is already in use." }, Driver.Messages);
+            Assert.Equal(Enumerable.Repeat("The Identifier is already in use.", 3), Driver.Messages);
             Assert.Equal(new[] { "1|Alpha|Group Call|100", "2|Charlie|Group Call|200" }, rows);
             Assert.Equal(new[] { "Alpha", "Charlie" }, free);
+        }
+
+        [Fact]
+        public void KoreanEditRefusesAUsedIdWithANewName()
+        {
+            string[] rows = null;
+            Driver.RunKorean(() =>
+            {
+                Form contacts = Driver.Editor<ContactList_KR>("편집", "연락처");
+                foreach (var call in new[] { ("가", 100), ("나", 200) })
+                {
+                    Driver.Answer<AddContact_KR>(d => { d.textBox1.Text = call.Item1; d.numericUpDown1.Value = call.Item2; });
+                    Menu(contacts, "groupCallToolStripMenuItem_Click");
+                }
+                Select(contacts, 1);
+                Driver.Answer<AddContact_KR>(d => { d.textBox1.Text = "다"; d.numericUpDown1.Value = 100; });
+                Menu(contacts, "editToolStripMenuItem_Click");
+                rows = Rows(contacts);
+                return true;
+            });
+
+            Assert.Equal(new[] { "해당 아이디는 이미 사용 중입니다." }, Driver.Messages);
+            Assert.Equal(new[] { "1|가|그룹 통화|100", "2|나|그룹 통화|200" }, rows);
+        }
+
+        [Fact]
+        public void GroupCallWithTheAllCallIdIsDeletedForGood()
+        {
+            string[] rows = null;
+            Driver.RunEnglish(() =>
+            {
+                Form contacts = Driver.Editor<ContactList>("Edit", "Contacts");
+                AddGroupCalls(contacts, ("Typed", 16777215));
+                Select(contacts, 0);
+                Menu(contacts, "deleteToolStripMenuItem_Click");
+                contacts.Close();
+                rows = Rows(Driver.Editor<ContactList>("Edit", "Contacts"));
+                return true;
+            });
+
+            Assert.Empty(rows);
         }
 
         [Fact]
