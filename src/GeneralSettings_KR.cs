@@ -401,7 +401,7 @@ namespace GarbeTia
             {
                 // VOX delay is one-based on the radio. Out-of-range or zero values fall back to 1,
                 // which is index 0.
-                if (upload.VOX_DelayTime <= 0 || upload.VOX_DelayTime > 10)
+                if (upload.VOX_DelayTime <= 0 || upload.VOX_DelayTime > 4)
                 {
                     upload.VOX_DelayTime = 1;
                 }
@@ -590,11 +590,12 @@ namespace GarbeTia
             }
             int index = 0;
             // The alias is written byte by byte into a 16-byte buffer in code page 949.
-            // textBox1_KeyPress limits the byte count to MaxLength 16. Unused bytes stay zero,
-            // which the read side splits on.
+            // textBox1_KeyPress limits the byte count to MaxLength 16; a pasted alias is cut at
+            // 16 bytes. Unused bytes stay zero, which the read side splits on.
             foreach (byte num in encoding.GetBytes(this.textBox1.Text))
             {
                 this.download.DMRName[index++] = num;
+                if (index >= this.download.DMRName.Length) break;
             }
             // Only the low three little-endian bytes are sent. This is enough because the ID never
             // exceeds 16776415, which is below 2^24.
@@ -1267,6 +1268,11 @@ namespace GarbeTia
 
         private void ArbitraryGrid_Keypressed(object sender, KeyPressEventArgs e)
         {
+            // Only hex digits and Backspace are let through, as both grid fields are read as hex.
+            if (!Uri.IsHexDigit(e.KeyChar) && e.KeyChar != '\b')
+            {
+                e.Handled = true;
+            }
         }
 
         /// <summary>

@@ -9,14 +9,26 @@ namespace GarbeTia.Tests
         [Fact]
         public void GeneralSettingsKeptAcrossReopen()
         {
-            string alias = null, password = null, dtmf = null;
+            string alias = null, password = null, dtmf = null, gridCode = null;
             decimal id = 0, gpsRx = 0;
             int vox = 0, squelch = 0, mic2 = 0;
             bool powerSave = false, gpsAutoSend = false, agc = true;
             Driver.RunKorean(() =>
             {
                 Form settings = Driver.Editor<GeneralSettings_KR>("일반", "일반 설정");
-                Driver.Find<TextBox>(settings, "textBox1").Text = "현장1";
+                // A pasted alias longer than its 16 bytes, and keys typed into the grid code.
+                Driver.Find<TextBox>(settings, "textBox1").Text = "현장일현장이현장삼";
+                TextBox grid = Driver.Find<TextBox>(settings, "ArbitraryGridCode");
+                grid.Text = "12";
+                foreach (char key in "G3")
+                {
+                    KeyPressEventArgs press = new KeyPressEventArgs(key);
+                    Driver.Raise(settings, "ArbitraryGrid_Keypressed", grid, press);
+                    if (!press.Handled)
+                        grid.Text += key;
+                }
+                Driver.Raise(settings, "ArbitraryGridCode_Leave", grid, System.EventArgs.Empty);
+                gridCode = System.BitConverter.ToString(((GeneralSettings_KR)settings).pd_DownLoad_DTMF().ArbitraryGridCode);
                 Driver.Find<NumericUpDown>(settings, "SetIdentifier").Value = 1234;
                 Driver.Find<TextBox>(settings, "textBox_Password").Text = "5678";
                 Driver.Find<CheckBox>(settings, "checkBox_PS").Checked = true;
@@ -44,7 +56,8 @@ namespace GarbeTia.Tests
                 return true;
             });
 
-            Assert.Equal("현장1", alias);
+            Assert.Equal("현장일현장이현장", alias);
+            Assert.Equal("12-3F-FF-FF", gridCode);
             Assert.Equal(1234, id);
             Assert.Equal("5678", password);
             Assert.True(powerSave);

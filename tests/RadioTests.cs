@@ -19,9 +19,12 @@ namespace GarbeTia.Tests
 
         public string Port => Path.Combine(Folder, "cps");
 
-        public Radio(bool silent = false)
+        /// <param name="memory">What the radio holds at its start, in its memory file's layout.</param>
+        public Radio(bool silent = false, byte[] memory = null)
         {
             Directory.CreateDirectory(Folder);
+            if (memory != null)
+                File.WriteAllBytes(Path.Combine(Folder, "memory.bin"), memory);
             socat = Process.Start("socat", "pty,raw,echo=0,link=" + Path.Combine(Folder, "radio") + " pty,raw,echo=0,link=" + Port);
             for (int i = 0; i < 50 && !File.Exists(Port); i++)
                 Thread.Sleep(100);
@@ -30,6 +33,8 @@ namespace GarbeTia.Tests
                 stubs = Path.GetDirectoryName(stubs);
             if (!silent)
                 radio = Process.Start("python3", Path.Combine(stubs, "stubs", "radio.py") + " " + Path.Combine(Folder, "radio") + " " + Path.Combine(Folder, "memory.bin"));
+            // Setting its end raw discards what came before, so the stand-in gets time to do so first.
+            Thread.Sleep(1000);
         }
 
         /// <summary>Ends socat, as a cable pulled out ends the line.</summary>
@@ -68,6 +73,13 @@ namespace GarbeTia.Tests
             radio.DropDownItems.OfType<ToolStripComboBox>().Single().Text = port;
             radio.DropDownItems.OfType<ToolStripMenuItem>().First().PerformClick();
         }
+
+        /// <summary>Records as the radio's memory file holds them: code, little-endian length, bytes.</summary>
+        private static byte[] Memory(params (int code, object record)[] records) => records.SelectMany(r =>
+        {
+            byte[] data = RadioLink.ToBytes(r.record);
+            return new[] { (byte)r.code, (byte)data.Length, (byte)(data.Length >> 8) }.Concat(data);
+        }).ToArray();
 
         private static void Radio(string item) => Driver.Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Radio" || i.Text == "무전기")
             .DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == item).PerformClick();
@@ -219,6 +231,45 @@ namespace GarbeTia.Tests
                 Assert.Equal("현장", alias);
                 Assert.True(agc);
             }
+        }
+
+        [Fact]
+        public void ReadShowsValuesTheEditorsDoNotOffer()
+        {
+            byte[] memory = null;
+            Driver.RunKorean(() =>
+            {
+                ContactList_KR contacts = Driver.Editor<ContactList_KR>("편집", "연락처");
+                Driver.Answer<AddContact_KR>(d => { d.textBox1.Text = "가"; d.numericUpDown1.Value = 300; });
+                Driver.Raise(contacts, "groupCallToolStripMenuItem_Click", null, EventArgs.Empty);
+                stContact contact = contacts.pd_DownLoad_ContactList();
+                contact.LinkManager[0].Call_IDType = 7;
+                GeneralSettings_KR settings = Driver.Editor<GeneralSettings_KR>("일반", "일반 설정");
+                stSetting_2nd second = settings.pd_DownLoad_Settings_2nd();
+                second.VOX_DelayTime = 7;
+                second.LCDContrast = 5;
+                memory = Memory((7, settings.pd_DownLoad_Settings()), (8, second), (12, contact));
+                return true;
+            });
+
+            string[] rows = null;
+            decimal contrast = 0;
+            using (Radio radio = new Radio(memory: memory))
+                Driver.RunKorean(() =>
+                {
+                    Connect(radio.Port);
+                    Radio("읽기");
+                    Form contacts = Driver.Editor<ContactList_KR>("편집", "연락처");
+                    Driver.Answer<AddContact_KR>(d => { d.textBox1.Text = "나"; d.numericUpDown1.Value = 301; });
+                    Driver.Raise(contacts, "groupCallToolStripMenuItem_Click", null, EventArgs.Empty);
+                    rows = Driver.Find<ListView>(contacts, "listView1").Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))).ToArray();
+                    contrast = Driver.Find<NumericUpDown>(Driver.Editor<GeneralSettings_KR>("일반", "일반 설정"), "numericUpDown3").Value;
+                    return true;
+                });
+
+            Assert.Equal("읽기가 완료되었습니다.", Driver.Messages.Last());
+            Assert.Equal(new[] { "1|가||300", "2|나|그룹 통화|301" }, rows);
+            Assert.Equal(5, contrast);
         }
 
         [Fact]
