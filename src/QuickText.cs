@@ -79,6 +79,9 @@ namespace GarbeTia
 
         private void Dmr_Msg_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // A text still being edited is first left, as Enter leaves it, so that Leave's length
+            // check applies to it.
+            if (this.textBox1.Visible) listView1.Focus();
             // On close, the current list and quick text are encoded into both device blocks and
             // handed to the main window.
             MDIGarbeTia.MainInstance.MDI_ChildFormEvent(pd_Download_PreDefinedMessage(), pd_Download_RemainingPreDefinedMessage(), (int)MDIGarbeTia.MDI_MsgEventState.QuickText_FormClose);

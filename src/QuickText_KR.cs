@@ -77,6 +77,9 @@ namespace GarbeTia
 
         private void Dmr_Msg_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // A text still being edited is first left, as Enter leaves it, so that Leave's length
+            // check applies to it.
+            if (this.textBox1.Visible) listView1.Focus();
             // Closing hands both blocks to the main window under QuickText_FormClose: ten 32-byte main slots
             // plus the quick text, then the overflow bytes past 32 for each message.
             MDIGarbeTia_KR.MainInstance.MDI_ChildFormEvent(pd_Download_PreDefinedMessage(), pd_Download_RemainingPreDefinedMessage(), (int)MDIGarbeTia.MDI_MsgEventState.QuickText_FormClose);

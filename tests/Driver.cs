@@ -168,6 +168,9 @@ namespace GarbeTia.Tests
             Raise(quickText, "ListView_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 2, 0));
             TextBox box = Find<TextBox>(quickText, "textBox1");
             box.Text = text;
+            // Keys.None leaves the text in the box, as a user who closes the editor next does.
+            if (key == Keys.None)
+                return;
             Raise(quickText, "text_KeyDown", box, new KeyEventArgs(key));
             // The user goes back to the list; under Mono the hidden box is left only then.
             list.Focus();

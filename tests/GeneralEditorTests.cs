@@ -85,6 +85,7 @@ namespace GarbeTia.Tests
                 ComboBox choice = Driver.Find<ComboBox>(buttons, "QuickText_Msg");
                 offered = choice.Items.Cast<object>().Select(o => o.ToString()).ToArray();
                 choice.SelectedItem = "On my way";
+                Driver.TypeMessage(quick, 2, "가나다라마바사아자차카타파하가나다", Keys.None);
                 quick.Close();
                 buttons.Close();
                 row1 = Driver.Editor<QuickText>("General", "Quick Text").Controls.Find("listView1", true).Cast<ListView>().Single().Items[0].SubItems[1].Text;
@@ -92,7 +93,7 @@ namespace GarbeTia.Tests
                 return true;
             });
 
-            Assert.Equal(new[] { "Message input error !!" }, Driver.Messages);
+            Assert.Equal(new[] { "Message input error !!", "Message input error !!" }, Driver.Messages);
             Assert.Equal(new[] { "None", "Hello team", "On my way" }, offered);
             Assert.Equal("Hello team", row1);
             Assert.Equal("On my way", chosen);
@@ -102,6 +103,7 @@ namespace GarbeTia.Tests
         public void KoreanQuickTextWithoutChoiceHandsNoQuickText()
         {
             stPreDefinedMsg kept = default;
+            string row2 = null;
             Driver.RunKorean(() =>
             {
                 Form quick = Driver.Editor<QuickText_KR>("일반", "빠른 문자");
@@ -109,11 +111,16 @@ namespace GarbeTia.Tests
                 Driver.TypeMessage(quick, 0, "취소", Keys.Escape);
                 Driver.Main.ChildMsghandller("미 설정", 1, 8, 0, 0);
                 kept = ((QuickText_KR)quick).pd_Download_PreDefinedMessage();
+                Driver.TypeMessage(quick, 1, "가나다라마바사아자차카타파하가나다", Keys.None);
+                quick.Close();
+                row2 = Driver.Find<ListView>(Driver.Editor<QuickText_KR>("일반", "빠른 문자"), "listView1").Items[1].SubItems[1].Text;
                 return true;
             });
 
             Assert.Equal(0, kept.QuickTextLenth);
             Assert.Equal(10, kept.PreDefinedMsgInfo[0]);
+            Assert.Equal(new[] { "메시지 입력오류 !!" }, Driver.Messages);
+            Assert.Equal("", row2);
         }
 
         [Fact]
