@@ -370,17 +370,17 @@ namespace GarbeTia
                                 switch (bb.textBox2.Text)
                                 {
                                     case "Group Call":
-                                        // This identifier check runs whenever the identifier
-                                        // was changed, whether or not the name was, so the
-                                        // matching row is never the edited row itself.
+                                        // This identifier check runs whether or not the name
+                                        // was changed. A match that still has the edited row's
+                                        // identifier (the row itself, with its identifier
+                                        // kept) is passed over.
                                         if ((listView1.Items[i1].SubItems[3].Text == bb.numericUpDown1.Value.ToString()) &&
-                                        (listView1.Items[i1].SubItems[2].Text == "Group Call") &&
-                                        (bb.numericUpDown1.Value.ToString() != id))
+                                        (listView1.Items[i1].SubItems[2].Text == "Group Call"))
                                         {
 
                                             if (listView1.Items[i1].SubItems[3].Text == id)
                                             {
-                                                return;
+                                                break;
                                             }
 
                                             MessageBox.Show("The Identifier is already in use.", "CPS", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -390,13 +390,12 @@ namespace GarbeTia
                                         break;
                                     case "Individual Call":
                                         if ((listView1.Items[i1].SubItems[3].Text == bb.numericUpDown1.Value.ToString()) &&
-                                        (listView1.Items[i1].SubItems[2].Text == "Individual Call") &&
-                                        (bb.numericUpDown1.Value.ToString() != id))
+                                        (listView1.Items[i1].SubItems[2].Text == "Individual Call"))
                                         {
 
                                             if (listView1.Items[i1].SubItems[3].Text == id)
                                             {
-                                                return;
+                                                break;
                                             }
 
                                             MessageBox.Show("The Identifier is already in use.", "CPS", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -406,13 +405,12 @@ namespace GarbeTia
                                         break;
                                     case "Duplex Call":
                                         if ((listView1.Items[i1].SubItems[3].Text == bb.numericUpDown1.Value.ToString()) &&
-                                        (listView1.Items[i1].SubItems[2].Text == "Duplex Call") &&
-                                        (bb.numericUpDown1.Value.ToString() != id))
+                                        (listView1.Items[i1].SubItems[2].Text == "Duplex Call"))
                                         {
 
                                             if (listView1.Items[i1].SubItems[3].Text == id)
                                             {
-                                                return;
+                                                break;
                                             }
 
                                             MessageBox.Show("The Identifier is already in use.", "CPS", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -1399,13 +1397,12 @@ namespace GarbeTia
                                 {
                                     case "Group Call":
                                         if ((listView1.Items[i1].SubItems[3].Text == bb.numericUpDown1.Value.ToString()) &&
-                                        (listView1.Items[i1].SubItems[2].Text == "Group Call") &&
-                                        (bb.numericUpDown1.Value.ToString() != id))
+                                        (listView1.Items[i1].SubItems[2].Text == "Group Call"))
                                         {
 
                                             if (listView1.Items[i1].SubItems[3].Text == id)
                                             {
-                                                return;
+                                                break;
                                             }
 
                                             MessageBox.Show("The Identifier is already in use.", "CPS", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -1415,13 +1412,12 @@ namespace GarbeTia
                                         break;
                                     case "Individual Call":
                                         if ((listView1.Items[i1].SubItems[3].Text == bb.numericUpDown1.Value.ToString()) &&
-                                        (listView1.Items[i1].SubItems[2].Text == "Individual Call") &&
-                                        (bb.numericUpDown1.Value.ToString() != id))
+                                        (listView1.Items[i1].SubItems[2].Text == "Individual Call"))
                                         {
 
                                             if (listView1.Items[i1].SubItems[3].Text == id)
                                             {
-                                                return;
+                                                break;
                                             }
 
                                             MessageBox.Show("The Identifier is already in use.", "CPS", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -1431,13 +1427,12 @@ namespace GarbeTia
                                         break;
                                     case "Duplex Call":
                                         if ((listView1.Items[i1].SubItems[3].Text == bb.numericUpDown1.Value.ToString()) &&
-                                        (listView1.Items[i1].SubItems[2].Text == "Duplex Call") &&
-                                        (bb.numericUpDown1.Value.ToString() != id))
+                                        (listView1.Items[i1].SubItems[2].Text == "Duplex Call"))
                                         {
 
                                             if (listView1.Items[i1].SubItems[3].Text == id)
                                             {
-                                                return;
+                                                break;
                                             }
 
                                             MessageBox.Show("The Identifier is already in use.", "CPS", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

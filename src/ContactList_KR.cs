@@ -407,13 +407,13 @@ namespace GarbeTia
                             else
                             {
                                 // For the current type, a row that matches the dialog's ID and
-                                // type, when that ID differs from memento_id, ends the handler
-                                // with a message and nothing applied, whether or not the name
-                                // was changed.
+                                // type ends the handler with a message and nothing applied,
+                                // whether or not the name was changed, unless that ID is
+                                // memento_id (the row itself, with its ID kept).
                                 switch (dlg.textBox2.Text)
                                 {
                                     case "그룹 통화":
-                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "그룹 통화" && dlg.numericUpDown1.Value.ToString() != memento_id)
+                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "그룹 통화")
                                         {
                                             if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
@@ -422,7 +422,7 @@ namespace GarbeTia
                                             }
                                             else
                                             {
-                                                return;
+                                                continue;
                                             }
                                         }
                                         else
@@ -430,7 +430,7 @@ namespace GarbeTia
                                             continue;
                                         }
                                     case "개별 통화":
-                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "개별 통화" && dlg.numericUpDown1.Value.ToString() != memento_id)
+                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "개별 통화")
                                         {
                                             if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
@@ -439,7 +439,7 @@ namespace GarbeTia
                                             }
                                             else
                                             {
-                                                return;
+                                                continue;
                                             }
                                         }
                                         else
@@ -447,7 +447,7 @@ namespace GarbeTia
                                             continue;
                                         }
                                     case "양방향 통화":
-                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "양방향 통화" && dlg.numericUpDown1.Value.ToString() != memento_id)
+                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "양방향 통화")
                                         {
                                             if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
@@ -456,7 +456,7 @@ namespace GarbeTia
                                             }
                                             else
                                             {
-                                                return;
+                                                continue;
                                             }
                                         }
                                         else
@@ -1568,7 +1568,7 @@ namespace GarbeTia
                                 switch (dlg.textBox2.Text)
                                 {
                                     case "그룹 통화":
-                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "그룹 통화" && dlg.numericUpDown1.Value.ToString() != memento_id)
+                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "그룹 통화")
                                         {
                                             if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
@@ -1577,7 +1577,7 @@ namespace GarbeTia
                                             }
                                             else
                                             {
-                                                return;
+                                                continue;
                                             }
                                         }
                                         else
@@ -1585,7 +1585,7 @@ namespace GarbeTia
                                             continue;
                                         }
                                     case "개별 통화":
-                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "개별 통화" && dlg.numericUpDown1.Value.ToString() != memento_id)
+                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "개별 통화")
                                         {
                                             if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
@@ -1594,7 +1594,7 @@ namespace GarbeTia
                                             }
                                             else
                                             {
-                                                return;
+                                                continue;
                                             }
                                         }
                                         else
@@ -1602,7 +1602,7 @@ namespace GarbeTia
                                             continue;
                                         }
                                     case "양방향 통화":
-                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "양방향 통화" && dlg.numericUpDown1.Value.ToString() != memento_id)
+                                        if (listView1.Items[index].SubItems[3].Text == dlg.numericUpDown1.Value.ToString() && listView1.Items[index].SubItems[2].Text == "양방향 통화")
                                         {
                                             if (listView1.Items[index].SubItems[3].Text != memento_id)
                                             {
@@ -1611,7 +1611,7 @@ namespace GarbeTia
                                             }
                                             else
                                             {
-                                                return;
+                                                continue;
                                             }
                                         }
                                         else
