@@ -7,7 +7,7 @@ namespace GarbeTia.Tests
 {
     public class ContactTests
     {
-        private static string[] Rows(Form contacts) =>
+        internal static string[] Rows(Form contacts) =>
             Driver.Find<ListView>(contacts, "listView1").Items.Cast<ListViewItem>()
                 .Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
 
@@ -15,7 +15,7 @@ namespace GarbeTia.Tests
 
         private static void Menu(Form form, string handler) => Driver.Raise(form, handler, null, EventArgs.Empty);
 
-        /// <summary>Adds group calls with these names and IDs through the Add menu.</summary>
+        /// <summary>Adds group calls with these names and IDs through the Add menu (of either language).</summary>
         private static void AddGroupCalls(Form contacts, params (string name, int id)[] calls)
         {
             foreach (var call in calls)
@@ -119,11 +119,7 @@ namespace GarbeTia.Tests
             Driver.RunKorean(() =>
             {
                 Form contacts = Driver.Editor<ContactList_KR>("편집", "연락처");
-                foreach (var call in new[] { ("가", 100), ("나", 200) })
-                {
-                    Driver.Answer<AddContact_KR>(d => { d.textBox1.Text = call.Item1; d.numericUpDown1.Value = call.Item2; });
-                    Menu(contacts, "groupCallToolStripMenuItem_Click");
-                }
+                AddGroupCalls(contacts, ("가", 100), ("나", 200));
                 Select(contacts, 1);
                 Driver.Answer<AddContact_KR>(d => { d.textBox1.Text = "다"; d.numericUpDown1.Value = 100; });
                 Menu(contacts, "editToolStripMenuItem_Click");
@@ -253,11 +249,7 @@ namespace GarbeTia.Tests
             Driver.RunKorean(() =>
             {
                 Form contacts = Driver.Editor<ContactList_KR>("편집", "연락처");
-                foreach (var call in new[] { ("가", 1), ("나", 2) })
-                {
-                    Driver.Answer<AddContact_KR>(d => { d.textBox1.Text = call.Item1; d.numericUpDown1.Value = call.Item2; });
-                    Menu(contacts, "groupCallToolStripMenuItem_Click");
-                }
+                AddGroupCalls(contacts, ("가", 1), ("나", 2));
                 contacts.Close();
 
                 Form lists = AddKoreanList("작전");

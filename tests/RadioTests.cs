@@ -32,9 +32,11 @@ namespace GarbeTia.Tests
             while (!File.Exists(Path.Combine(stubs, "stubs", "radio.py")))
                 stubs = Path.GetDirectoryName(stubs);
             if (!silent)
+            {
                 radio = Process.Start("python3", Path.Combine(stubs, "stubs", "radio.py") + " " + Path.Combine(Folder, "radio") + " " + Path.Combine(Folder, "memory.bin"));
-            // Setting its end raw discards what came before, so the stand-in gets time to do so first.
-            Thread.Sleep(1000);
+                // Setting its end raw discards what came before, so the stand-in gets time to do so first.
+                Thread.Sleep(1000);
+            }
         }
 
         /// <summary>Ends socat, as a cable pulled out ends the line.</summary>
@@ -262,7 +264,7 @@ namespace GarbeTia.Tests
                     Form contacts = Driver.Editor<ContactList_KR>("편집", "연락처");
                     Driver.Answer<AddContact_KR>(d => { d.textBox1.Text = "나"; d.numericUpDown1.Value = 301; });
                     Driver.Raise(contacts, "groupCallToolStripMenuItem_Click", null, EventArgs.Empty);
-                    rows = Driver.Find<ListView>(contacts, "listView1").Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))).ToArray();
+                    rows = ContactTests.Rows(contacts);
                     contrast = Driver.Find<NumericUpDown>(Driver.Editor<GeneralSettings_KR>("일반", "일반 설정"), "numericUpDown3").Value;
                     return true;
                 });
